@@ -1,0 +1,806 @@
+using PathologicalGames;
+using schemes;
+using schemes.Skill;
+using UnityEngine;
+using UnityEngine.AI;
+
+public class BeHitState : AvartarStateBase
+{
+    public BeHitState() {}
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+        animation_ = "behit";
+    }
+
+    public override void OnEnable()
+    {
+        base.OnEnable();
+    }
+
+    /// <summary>
+    /// While being hit, a general attack is blocked, but other transitions are allowed, including
+    /// combos and vocation attacks.
+    /// </summary>
+    public override bool CanGotoState(eAS dst)
+    {
+        if (dst == eAS.eAS_GeneralAttack)
+        {
+            return false;
+        }
+        return true;
+    }
+
+    public override bool OnApplyCombo()
+    {
+        return m_asm.GotoState(eAS.eAS_Combo1);
+    }
+
+    public override bool OnApplyGeneralAttack(int skillID)
+    {
+        return m_asm.GotoGeneralState(skillID);
+    }
+
+    public override bool OnApplyVocationAttack(eAS e)
+    {
+        return m_asm.GotoState(e);
+    }
+
+    /// <summary>
+    /// This assumes a NavigationComp whose agent is set. It starts moving and switches to Run even
+    /// when an attack would be refused.
+    /// </summary>
+    public override bool OnSetNavDestination(Vector3 dst)
+    {
+        NavMeshAgent agent;
+        NavigationComp nav = gameObject.GetComponent<NavigationComp>();
+        agent = nav.nav_mesh_agent_;
+
+        agent.SetDestination(dst);
+        m_asm.GotoState(eAS.eAS_Run);
+
+        return true;
+    }
+
+    public override void OnNavArrived()
+    {
+        m_asm.GotoNextState();
+    }
+}
+
+
+
+
+public class BornState : AvartarStateBase
+{
+    public BornState()
+    {
+    }
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+        animation_ = "born";
+    }
+}
+
+
+
+public class Combo1State : AvartarStateBase
+{
+    public Combo1State() {}
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+
+        SkillVocation.Item item = Premier.Instance.GetSchemeCenter().GetSkillVocationScheme().GetItem(nVocation);
+        skill_item_ = Premier.Instance.GetSchemeCenter().GetSkillScheme().GetItem(item.Combo1);
+        animation_ = skill_item_.AttackAnimation;
+    }
+
+    public override void OnEnable()
+    {
+        base.OnEnable();
+        LoadAttackEffect();
+        
+    }
+
+    public override void OnDisable()
+    {
+        
+    }
+
+    /// <summary>
+    /// Combo input only queues the next stage. It jumps immediately only when the animation has
+    /// marked itself interruptible. Otherwise the stage advances on the animation end.
+    /// </summary>
+    public override bool OnApplyCombo()
+    {
+        m_asm.next_state_ = eAS.eAS_Combo2;
+
+        if (Interrupted)
+        {
+            m_asm.OnAnimationEnd();
+        }
+
+        return true;
+    }
+
+    /// <summary>
+    /// Combo stages cannot be interrupted by hits. GotoBeHit still plays the hit effect.
+    /// </summary>
+    public override bool CanGotoState(eAS dst)
+    {
+        if (dst == eAS.eAS_BeHit)
+        {
+            return false;
+        }
+
+        return true;
+    }
+
+    public override void OnAnimationHitImp()
+    {
+        
+    }
+
+    public override bool OnSetNavDestination(Vector3 dst)
+    {
+        return OnSetNavDestinaionSkill(ref dst);
+    }
+}
+
+
+
+public class Combo2State : AvartarStateBase
+{
+    public Combo2State() {}
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+
+        SkillVocation.Item item = Premier.Instance.GetSchemeCenter().GetSkillVocationScheme().GetItem(nVocation);
+        skill_item_ = Premier.Instance.GetSchemeCenter().GetSkillScheme().GetItem(item.Combo2);
+        animation_ = skill_item_.AttackAnimation;
+    }
+
+    public override void OnEnable()
+    {
+        base.OnEnable();
+        LoadAttackEffect();
+    }
+
+    public override bool OnApplyCombo()
+    {
+        m_asm.next_state_ = eAS.eAS_Combo3;
+
+        if (Interrupted)
+        {
+            m_asm.OnAnimationEnd();
+        }
+
+        return true;
+    }
+
+    public override bool CanGotoState(eAS dst)
+    {
+        if (dst == eAS.eAS_BeHit)
+        {
+            return false;
+        }
+
+        return true;
+    }
+
+    public override void OnAnimationHitImp()
+    {
+
+    }
+
+    public override bool OnSetNavDestination(Vector3 dst)
+    {
+        return OnSetNavDestinaionSkill(ref dst);
+    }
+}
+
+
+
+public class Combo3State : AvartarStateBase
+{
+    public Combo3State() {}
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+
+        SkillVocation.Item item = Premier.Instance.GetSchemeCenter().GetSkillVocationScheme().GetItem(nVocation);
+        skill_item_ = Premier.Instance.GetSchemeCenter().GetSkillScheme().GetItem(item.Combo3);
+        animation_ = skill_item_.AttackAnimation;
+    }
+
+    public override void OnEnable()
+    {
+        base.OnEnable();
+        LoadAttackEffect();
+    }
+
+    /// <summary>
+    /// The third stage wraps back to the first, so sustained input cycles 1, 2, 3, 1 and so on.
+    /// </summary>
+    public override bool OnApplyCombo()
+    {
+        m_asm.next_state_ = eAS.eAS_Combo1;
+
+        if (Interrupted)
+        {
+            m_asm.OnAnimationEnd();
+        }
+
+        return true;
+    }
+
+    public override void OnAnimationEndImp()
+    {
+        
+    }
+
+    public override bool CanGotoState(eAS dst)
+    {
+        if (dst == eAS.eAS_BeHit)
+        {
+            return false;
+        }
+
+        return true;
+    }
+
+    public override void OnAnimationHitImp()
+    {
+
+    }
+
+    public override bool OnSetNavDestination(Vector3 dst)
+    {
+        return OnSetNavDestinaionSkill(ref dst);
+    }
+}
+
+
+
+public class DieState : AvartarStateBase
+{
+    public DieState() {}
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+        animation_ = "die";
+    }
+
+    public override void OnEnable()
+    {
+        base.OnEnable();
+    }
+
+    /// <summary>
+    /// A Hero with a revive cooldown above 0 cannot leave Die at all. After that, only Idle or
+    /// Stand may follow death.
+    /// </summary>
+    public override bool CanGotoState(eAS dst)
+    {
+        if (this.gameObject.CompareTag("Hero"))
+        {
+            string uid = this.gameObject.GetComponent<LuaDataComp>().UID;
+            int reviveCD = LuaManager.Instance.GetEntityProperty(uid, (int)LuaProperty.ReviveCD);
+            if (reviveCD > 0)
+            {
+                return false;
+            }
+        }
+
+        if (dst == eAS.eAS_Idle || dst == eAS.eAS_Stand)
+        {
+            return true;
+        }
+        return false;
+    }
+
+
+    public override bool OnSetNavDestination(Vector3 dst)
+    {
+        return false;
+    }
+}
+
+
+
+
+public class EscortRunState : AvartarStateBase
+{
+    public float run_speed_ = 2;  //暂时先使用同奔跑状态相同的速度
+
+    public EscortRunState() {}
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+        animation_ = "ride";
+    }
+
+    public override void OnEnable()
+    {
+        base.OnEnable();
+    }
+
+    /// <summary>
+    /// This is skipped while the object is inactive. Despawn uses OnDespawned instead.
+    /// </summary>
+    public override void OnDisable()
+    {
+        if (!gameObject.activeSelf)
+            return;
+
+        Stop_();
+    }
+
+    public override void OnDespawned()
+    {
+        if (m_asm.current_state_ == eAS.eAS_EscortRun)
+        {
+            Stop_();
+        }
+    }
+
+    void Stop_()
+    {
+    }
+
+    /// <summary>
+    /// Only Monsters can be hit out of this state. Other characters keep escorting through hits.
+    /// </summary>
+    public override bool CanGotoState(eAS dst)
+    {
+        if (dst == eAS.eAS_BeHit)
+        {
+            if (gameObject.CompareTag("Monster"))
+            {
+                return true;
+            }
+            return false;
+        }
+        return true;
+    }
+
+    /// <summary>
+    /// Any exit clears a pending destination. Otherwise a later arrival or redirect would move the
+    /// character while in another state.
+    /// </summary>
+    public override void OnTransition(eAS dst)
+    {
+        //跳出这个状态时把移动停掉,防止其他地方通知自己移动导致自己在其他状态下移动
+        NavigationComp nav = gameObject.GetComponent<NavigationComp>();
+        if ( nav.HasDestination  )
+        {
+            nav.Stop() ;
+        }
+    }
+
+    public override bool CanAutoSelectEnemy()
+    {
+        return true;
+    }
+
+    
+
+    public override bool OnSetNavDestination(Vector3 dst)
+    {
+        NavMeshAgent agent;
+        agent = gameObject.GetComponent<NavMeshAgent>();
+
+        agent.SetDestination(dst);
+
+        return true;
+    }
+
+    public override void OnNavArrived()
+    {
+    }
+
+}
+
+
+#region 骑宠护送
+
+public class EscortStandState : AvartarStateBase
+{
+    public EscortStandState()
+    {
+    }
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+        animation_ = "ride";
+    }
+
+    public override void OnEnable()
+    {
+        base.OnEnable();
+    }
+
+    public override void OnDisable()
+    {
+    }
+
+    public override void OnTransition(eAS dst)
+    {
+    }
+
+    public override bool OnSetNavDestination(Vector3 dst)
+    {
+        NavMeshAgent agent;
+        agent = gameObject.GetComponent<NavMeshAgent>();
+
+        agent.SetDestination(dst);
+
+        m_asm.GotoState(eAS.eAS_EscortRun);
+
+        return true;
+    }
+
+    public override void OnNavArrived()
+    {
+    }
+}
+
+#endregion
+
+
+public class FlyState : AvartarStateBase
+{
+    public float run_speed_ = 2;  //暂时先使用同奔跑状态相同的速度
+
+    public FlyState() {}
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+        animation_ = "stand";
+    }
+
+    public override void OnEnable()
+    {
+        base.OnEnable();
+    }
+
+    public override void OnDisable()
+    {
+        if (!gameObject.activeSelf)
+            return;
+
+        Stop_();
+    }
+
+    public override void OnDespawned()
+    {
+        if (m_asm.current_state_ == eAS.eAS_Fly)
+        {
+            Stop_();
+        }
+    }
+
+    void Stop_()
+    {
+    }
+
+    /// <summary>
+    /// Flying can be left only for Stand. Hits, deaths and attacks are all refused unless forced by
+    /// a synced command.
+    /// </summary>
+    public override bool CanGotoState(eAS dst)
+    {
+        if (dst == eAS.eAS_Stand)
+        {
+            return true;
+        }
+        return false;
+    }
+
+    public override void OnTransition(eAS dst)
+    {
+    }
+
+    public override bool OnSetNavDestination(Vector3 dst)
+    {
+        return false;
+    }
+
+    public override void OnNavArrived()
+    {
+    }
+
+}
+
+
+
+public class GeneralAttackState : AvartarStateBase
+{
+    public GeneralAttackState() {}
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+        animation_ = "pg1";
+    }
+
+    public override void OnEnable()
+    {
+        base.OnEnable();
+
+        LoadAttackEffect();
+    }
+
+    /// <summary>
+    /// With Lua data, whether a hit interrupts the attack is decided per entity. Without it, hits
+    /// always interrupt.
+    /// </summary>
+    public override bool CanGotoState(eAS dst)
+    {
+        if (dst == eAS.eAS_BeHit)
+        {
+            if (m_asm.LuaComp)
+            {
+                return m_asm.LuaComp.InterruptAttack;
+            }
+        }
+
+        return true;
+    }
+
+    public override void OnAnimationHitImp()
+    {
+
+    }
+}
+
+
+
+public class GetUpState : AvartarStateBase
+{
+    public GetUpState() {}
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+        animation_ = "getup";
+    }
+}
+
+
+
+
+#region 骑马 乘骑行走
+
+public class HorseRunState : AvartarStateBase
+{
+    public float run_speed_ = 2;  //暂时先使用同奔跑状态相同的速度
+
+    public HorseRunState() {}
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+        animation_ = "riderun";
+    }
+
+    public override void OnEnable()
+    {
+        base.OnEnable();
+
+        // The ride step loop plays on entering this state. Stop_ ends it, but a transition to Run
+        // skips Stop_, so the loop keeps playing there.
+        if (gameObject.CompareTag("Hero"))
+        {
+            string path = Helper.strHeroRideStepSound;
+            if (null != path && path.Length > 0)
+            {
+                AudioSource audio = gameObject.GetComponent<AudioSource>();
+                audio.clip = HotResManager.ReadSound(path);
+                audio.volume = 1;
+                audio.rolloffMode = AudioRolloffMode.Linear;
+                audio.spread = 360;
+                audio.loop = true;
+
+                //the sound must be matched up with my_position. 
+                //SEE: bug769 [新字效音]-[战斗]-角色骑马奔跑音频与角色脚步不匹配
+                audio.playOnAwake = false;
+
+                audio.Play();
+            }
+        }
+    }
+
+    public override void OnDisable()
+    {
+        if (!gameObject.activeSelf)
+            return;
+    }
+
+    public override void OnDespawned()
+    {
+        if (m_asm.current_state_ == eAS.eAS_HorseRun)
+        {
+            Stop_();
+        }
+    }
+
+    void Stop_()
+    {
+        NavigationComp comp = gameObject.GetComponent<NavigationComp>();
+        if (comp.HasDestination)
+        {
+            comp.Stop();
+        }
+
+        //is it the best way to put the sound to all hero? 
+        if (gameObject.CompareTag("Hero"))
+        {
+            AudioSource audio = gameObject.GetComponent<AudioSource>();
+            audio.Stop();
+        }
+    }
+
+    public override bool CanGotoState(eAS dst)
+    {
+        if (dst == eAS.eAS_BeHit)
+        {
+            if (gameObject.CompareTag("Monster"))
+            {
+                return true;
+            }
+            return false;
+        }
+        return true;
+    }
+
+    public override bool OnApplyCombo()
+    {
+        return m_asm.GotoState(eAS.eAS_Combo1);
+    }
+
+    public override bool OnApplyGeneralAttack(int skillID)
+    {
+        return m_asm.GotoGeneralState(skillID);
+    }
+
+    public override bool OnApplyVocationAttack(eAS e)
+    {
+        return m_asm.GotoState(e);
+    }
+
+
+    /// <summary>
+    /// A transition to Run keeps the destination and the sound. Every other exit stops both.
+    /// </summary>
+    public override void OnTransition(eAS dst)
+    {
+        if (dst == eAS.eAS_Run )
+        {
+        }
+        else
+        {
+            Stop_();
+        }
+    }
+
+    public override bool CanAutoSelectEnemy()
+    {
+        return true;
+    }
+
+
+
+    public override bool OnSetNavDestination(Vector3 dst)
+    {
+        NavMeshAgent agent;
+        NavigationComp nav = gameObject.GetComponent<NavigationComp>();
+        agent = nav.nav_mesh_agent_;
+
+        agent.SetDestination(dst);
+
+        return true;
+    }
+
+    public override void OnNavArrived()
+    {
+        // On arrival, the character dismounts to the mounted stand rather than the foot stand.
+        m_asm.GotoState(eAS.eAS_HorseStand);
+    }
+}
+
+#endregion
+
+
+#region 骑马 乘骑站立
+
+public class HorseStandState : AvartarStateBase
+{
+    public HorseStandState() {}
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+        animation_ = "ride";
+    }
+
+    public override void OnEnable()
+    {
+        base.OnEnable();
+    }
+
+    public override void OnDisable()
+    {
+        if (!gameObject.activeSelf)
+            return;
+
+        
+    }
+
+    public override void OnTransition(eAS dst)
+    {
+    }
+
+    public override bool OnApplyCombo()
+    {
+        return m_asm.GotoState(eAS.eAS_Combo1);
+    }
+
+    public override bool OnApplyGeneralAttack(int skillID)
+    {
+        return m_asm.GotoGeneralState(skillID);
+    }
+
+    public override bool OnApplyVocationAttack(eAS e)
+    {
+        return m_asm.GotoState(e);
+    }
+
+
+    public override bool OnSetNavDestination(Vector3 dst)
+    {
+        NavMeshAgent agent;
+
+        NavigationComp nav = gameObject.GetComponent<NavigationComp>();
+        agent = nav.nav_mesh_agent_;
+
+        agent.SetDestination(dst);
+
+        m_asm.GotoState(eAS.eAS_HorseRun);
+
+        return true;
+    }
+
+    /// <summary>
+    /// This calls GotoState with the current state, so it returns false with no effect unless the
+    /// state was changed elsewhere.
+    /// </summary>
+    public override void OnNavArrived()
+    {
+        m_asm.GotoState(eAS.eAS_HorseStand);
+    }
+
+    public override bool CanGotoState(eAS dst)
+    {
+        if (dst == eAS.eAS_BeHit)
+        {
+            return false;
+        }
+
+        return true;
+    }
+}
+
+#endregion

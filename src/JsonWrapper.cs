@@ -1,0 +1,3 @@
+// Summary:
+//     Delagate of static function that creates an instance of IJsonWrapper
+public delegate IJsonWrapper WrapperFactory();

@@ -1,0 +1,17 @@
+using UnityEngine;
+using schemes;
+using Debugger;
+
+public class KnockDownState : AvartarStateBase
+{
+    public KnockDownState()
+        : base()
+    { }
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+
+        animation_ = "knockdown";
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty component that adds no behaviour of its own.
+/// </summary>
+public class UITriggerOverviewItem : MonoBehaviour
+{
+
+}
