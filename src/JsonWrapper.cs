@@ -1,3 +1,5 @@
+using LitJson;
+
 // Summary:
 //     Delagate of static function that creates an instance of IJsonWrapper
 public delegate IJsonWrapper WrapperFactory();

@@ -1,5 +1,4 @@
 using ProtoBuf;
-using SSchemes;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;

@@ -1,0 +1,67 @@
+// Stand-in for UnityEngine.Component, Behaviour and MonoBehaviour: messages are sent by name by the frame loop (Engine.cs).
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Component : Object
+    {
+        internal GameObject gameObject_;
+
+        public GameObject gameObject { get { return gameObject_; } }
+
+        public Transform transform { get { return gameObject_.transform; } }
+
+        public T GetComponent<T>() where T : class
+        {
+            return gameObject_.GetComponent<T>();
+        }
+    }
+
+    public class Behaviour : Component
+    {
+        bool enabled_ = true;
+        internal bool awoken_;
+        internal bool started_;
+
+        public bool enabled
+        {
+            get { return enabled_; }
+            set
+            {
+                if (value == enabled_)
+                    return;
+                enabled_ = value;
+                if (awoken_ && gameObject.activeInHierarchy)
+                    Engine.Send(this, value ? "OnEnable" : "OnDisable");
+            }
+        }
+
+        public bool isActiveAndEnabled
+        {
+            get { return enabled_ && !destroyed_ && gameObject.activeInHierarchy; }
+        }
+    }
+
+    public class MonoBehaviour : Behaviour
+    {
+        // Runs the routine up to its first yield now, as Unity does, then in the frame loop.
+        public Coroutine StartCoroutine(IEnumerator routine)
+        {
+            Coroutine c = new Coroutine(this, routine);
+            c.Step();
+            if (!c.done_)
+                Engine.coroutines_.Add(c);
+            return c;
+        }
+
+        public void StopAllCoroutines()
+        {
+            foreach (Coroutine c in Engine.coroutines_)
+            {
+                if (c.owner_ == this)
+                    c.done_ = true;
+            }
+        }
+    }
+}

@@ -1,0 +1,160 @@
+// The stand-in's own player loop (not a Unity type): it sends Unity's messages by name, runs coroutines and
+// destroys objects at the end of a frame. An exception in a message or a coroutine is logged and the frame
+// goes on, as in Unity. The Player (stubs/Player) calls Run; a test may call Frame.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+
+namespace UnityEngine
+{
+    public static class Engine
+    {
+        internal static readonly List<Behaviour> behaviours_ = new List<Behaviour>();
+        internal static readonly List<Coroutine> coroutines_ = new List<Coroutine>();
+        internal static readonly List<Object> destroy_queue_ = new List<Object>();
+        internal static bool quit_;
+
+        public static void Run()
+        {
+            quit_ = false;
+            while (!quit_)
+            {
+                float begin = Time.realtimeSinceStartup;
+                Frame();
+                int rate = Application.targetFrameRate > 0 ? Application.targetFrameRate : 60;
+                int wait = (int)((1f / rate - (Time.realtimeSinceStartup - begin)) * 1000);
+                if (wait > 0)
+                    Thread.Sleep(wait);
+            }
+        }
+
+        public static void Frame()
+        {
+            Time.BeginFrame();
+            foreach (Behaviour b in behaviours_.ToArray())
+            {
+                if (b.isActiveAndEnabled && !b.started_)
+                {
+                    b.started_ = true;
+                    Send(b, "Start");
+                }
+            }
+            SendAll("Update");
+            StepCoroutines(false);
+            SendAll("LateUpdate");
+            SendAll("OnGUI");
+            StepCoroutines(true);
+            foreach (Object o in destroy_queue_.ToArray())
+                DestroyNow(o);
+            destroy_queue_.Clear();
+        }
+
+        static void SendAll(string message)
+        {
+            foreach (Behaviour b in behaviours_.ToArray())
+            {
+                if (b.started_ && b.isActiveAndEnabled)
+                    Send(b, message);
+            }
+        }
+
+        // Calls the method of that name on the object, whatever its access, if it has one.
+        public static void Send(object target, string message, params object[] args)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (m == null || m.GetParameters().Length != args.Length)
+                    continue;
+                try
+                {
+                    m.Invoke(target, args);
+                }
+                catch (TargetInvocationException e)
+                {
+                    Debug.LogException(e.InnerException);
+                }
+                return;
+            }
+        }
+
+        // A behaviour on an object that is active in the hierarchy: Awake once, then OnEnable.
+        internal static void Activate(Behaviour b)
+        {
+            if (!behaviours_.Contains(b))
+                behaviours_.Add(b);
+            if (!b.awoken_)
+            {
+                b.awoken_ = true;
+                Send(b, "Awake");
+            }
+            if (b.enabled && !b.destroyed_)
+                Send(b, "OnEnable");
+        }
+
+        internal static void SetActive(GameObject go, bool active)
+        {
+            foreach (Component c in go.components_.ToArray())
+            {
+                Behaviour b = c as Behaviour;
+                if (b == null)
+                    continue;
+                if (active)
+                    Activate(b);
+                else if (b.awoken_ && b.enabled)
+                    Send(b, "OnDisable");
+            }
+            for (int i = 0; i < go.transform.childCount; i++)
+            {
+                GameObject child = go.transform.GetChild(i).gameObject;
+                if (child.activeSelf)
+                    SetActive(child, active);
+            }
+        }
+
+        static void StepCoroutines(bool end_of_frame)
+        {
+            foreach (Coroutine c in coroutines_.ToArray())
+            {
+                if (c.owner_.destroyed_ || !c.owner_.gameObject.activeInHierarchy)
+                    c.done_ = true;
+                else if (c.Ready(end_of_frame))
+                    c.Step();
+            }
+            coroutines_.RemoveAll(c => c.done_);
+        }
+
+        static void DestroyNow(Object o)
+        {
+            if (o.destroyed_)
+                return;
+            GameObject go = o as GameObject;
+            if (go != null)
+            {
+                while (go.transform.childCount > 0)
+                {
+                    Transform child = go.transform.GetChild(0);
+                    DestroyNow(child.gameObject);
+                    child.parent = null;
+                }
+                foreach (Component c in go.components_.ToArray())
+                    DestroyNow(c);
+                go.transform.parent = null;
+            }
+            Behaviour b = o as Behaviour;
+            if (b != null)
+            {
+                if (b.awoken_ && b.enabled && b.gameObject.activeInHierarchy)
+                    Send(b, "OnDisable");
+                if (b.awoken_)
+                    Send(b, "OnDestroy");
+                behaviours_.Remove(b);
+            }
+            Component comp = o as Component;
+            if (comp != null && !(comp is Transform))
+                comp.gameObject.components_.Remove(comp);
+            o.destroyed_ = true;
+        }
+    }
+}
