@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.Application: the paths are set by the Player (stubs/Player); Quit ends the frame loop.
+// Stand-in for UnityEngine.Application: the paths are set by the Player (stubs/Player); Quit ends the frame loop;
+// OpenURL and CaptureScreenshot are logged.
 using System;
 using System.IO;
 
@@ -25,6 +26,16 @@ namespace UnityEngine
         public static void Quit()
         {
             Engine.quit_ = true;
+        }
+
+        public static void OpenURL(string url)
+        {
+            Debug.Log("Application.OpenURL " + url);
+        }
+
+        public static void CaptureScreenshot(string filename)
+        {
+            Debug.Log("Application.CaptureScreenshot " + filename);
         }
 
         internal static void Log(string condition, string stack_trace, LogType type)

@@ -12,9 +12,35 @@ namespace UnityEngine
 
         public Transform transform { get { return gameObject_.transform; } }
 
+        public string tag
+        {
+            get { return gameObject_.tag; }
+            set { gameObject_.tag = value; }
+        }
+
         public T GetComponent<T>() where T : class
         {
             return gameObject_.GetComponent<T>();
+        }
+
+        public T GetComponentInChildren<T>(bool includeInactive = false) where T : class
+        {
+            return gameObject_.GetComponentInChildren<T>(includeInactive);
+        }
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false) where T : class
+        {
+            return gameObject_.GetComponentsInChildren<T>(includeInactive);
+        }
+
+        public T GetComponentInParent<T>() where T : class
+        {
+            return gameObject_.GetComponentInParent<T>();
+        }
+
+        public void SendMessage(string methodName, object value)
+        {
+            gameObject_.SendMessage(methodName, value);
         }
     }
 
@@ -45,6 +71,11 @@ namespace UnityEngine
 
     public class MonoBehaviour : Behaviour
     {
+        public static void print(object message)
+        {
+            Debug.Log(message);
+        }
+
         // Runs the routine up to its first yield now, as Unity does, then in the frame loop.
         public Coroutine StartCoroutine(IEnumerator routine)
         {

@@ -8,6 +8,24 @@ namespace UnityEngine
 {
     public class YieldInstruction
     {
+        internal virtual bool keepWaiting_ { get { return false; } }
+    }
+
+    // Unity runs it as a nested routine that waits while keepWaiting.
+    public abstract class CustomYieldInstruction : IEnumerator
+    {
+        public abstract bool keepWaiting { get; }
+
+        public object Current { get { return null; } }
+
+        public bool MoveNext()
+        {
+            return keepWaiting;
+        }
+
+        public void Reset()
+        {
+        }
     }
 
     public sealed class WaitForSeconds : YieldInstruction
@@ -31,8 +49,10 @@ namespace UnityEngine
         internal bool done_;
         float resume_at_;
         bool end_of_frame_;
-        Coroutine waiting_for_;
+        YieldInstruction waiting_for_;
         int frame_;
+
+        internal override bool keepWaiting_ { get { return !done_; } }
 
         internal Coroutine(MonoBehaviour owner, IEnumerator routine)
         {
@@ -44,7 +64,7 @@ namespace UnityEngine
         {
             if (done_ || end_of_frame != end_of_frame_ || frame_ == Time.frameCount && !end_of_frame)
                 return false;
-            return Time.time >= resume_at_ && (waiting_for_ == null || waiting_for_.done_);
+            return Time.time >= resume_at_ && (waiting_for_ == null || !waiting_for_.keepWaiting_);
         }
 
         internal void Step()
@@ -76,8 +96,8 @@ namespace UnityEngine
                     resume_at_ = Time.time + ((WaitForSeconds)current).seconds_;
                 else if (current is WaitForEndOfFrame)
                     end_of_frame_ = true;
-                else if (current is Coroutine)
-                    waiting_for_ = (Coroutine)current;
+                else if (current is YieldInstruction)
+                    waiting_for_ = (YieldInstruction)current;
                 else if (current is IEnumerator)
                 {
                     stack_.Push((IEnumerator)current);

@@ -10,6 +10,7 @@ namespace UnityEngine
 {
     public static class Engine
     {
+        internal static readonly List<GameObject> objects_ = new List<GameObject>();
         internal static readonly List<Behaviour> behaviours_ = new List<Behaviour>();
         internal static readonly List<Coroutine> coroutines_ = new List<Coroutine>();
         internal static readonly List<Object> destroy_queue_ = new List<Object>();
@@ -48,6 +49,7 @@ namespace UnityEngine
             foreach (Object o in destroy_queue_.ToArray())
                 DestroyNow(o);
             destroy_queue_.Clear();
+            Input.EndFrame();
         }
 
         static void SendAll(string message)
@@ -59,29 +61,46 @@ namespace UnityEngine
             }
         }
 
-        // Calls the method of that name on the object, whatever its access, if it has one.
-        public static void Send(object target, string message, params object[] args)
+        // Calls the method of that name on the object, whatever its access, if it has one; a method that
+        // takes no argument is called without it. Tells whether there was one.
+        public static bool Send(object target, string message, params object[] args)
         {
             for (Type t = target.GetType(); t != null; t = t.BaseType)
             {
-                MethodInfo m = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (m == null || m.GetParameters().Length != args.Length)
-                    continue;
-                try
+                foreach (MethodInfo m in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    m.Invoke(target, args);
+                    int n = m.GetParameters().Length;
+                    if (m.Name != message || n != args.Length && n != 0)
+                        continue;
+                    try
+                    {
+                        m.Invoke(target, n == 0 ? null : args);
+                    }
+                    catch (TargetInvocationException e)
+                    {
+                        Debug.LogException(e.InnerException);
+                    }
+                    return true;
                 }
-                catch (TargetInvocationException e)
-                {
-                    Debug.LogException(e.InnerException);
-                }
-                return;
             }
+            return false;
+        }
+
+        // A copied tree joins the scene: its behaviours wake as on an added component.
+        internal static void Awaken(GameObject go)
+        {
+            go.loading_ = false;
+            for (int i = 0; i < go.transform.childCount; i++)
+                Awaken(go.transform.GetChild(i).gameObject);
+            if (go.transform.parent == null && go.activeInHierarchy)
+                SetActive(go, true);
         }
 
         // A behaviour on an object that is active in the hierarchy: Awake once, then OnEnable.
         internal static void Activate(Behaviour b)
         {
+            if (b.destroyed_)
+                return;
             if (!behaviours_.Contains(b))
                 behaviours_.Add(b);
             if (!b.awoken_)
@@ -95,6 +114,8 @@ namespace UnityEngine
 
         internal static void SetActive(GameObject go, bool active)
         {
+            if (!go.activeSelf)
+                return;
             foreach (Component c in go.components_.ToArray())
             {
                 Behaviour b = c as Behaviour;
@@ -107,9 +128,7 @@ namespace UnityEngine
             }
             for (int i = 0; i < go.transform.childCount; i++)
             {
-                GameObject child = go.transform.GetChild(i).gameObject;
-                if (child.activeSelf)
-                    SetActive(child, active);
+                SetActive(go.transform.GetChild(i).gameObject, active);
             }
         }
 
@@ -132,15 +151,14 @@ namespace UnityEngine
             GameObject go = o as GameObject;
             if (go != null)
             {
-                while (go.transform.childCount > 0)
-                {
-                    Transform child = go.transform.GetChild(0);
+                foreach (Transform child in go.transform.children_.ToArray())
                     DestroyNow(child.gameObject);
-                    child.parent = null;
-                }
                 foreach (Component c in go.components_.ToArray())
                     DestroyNow(c);
-                go.transform.parent = null;
+                if (go.transform.parent_ != null)
+                    go.transform.parent_.children_.Remove(go.transform);
+                go.transform.parent_ = null;
+                objects_.Remove(go);
             }
             Behaviour b = o as Behaviour;
             if (b != null)

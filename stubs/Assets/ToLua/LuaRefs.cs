@@ -101,5 +101,10 @@ namespace LuaInterface
         {
             buffer = buf;
         }
+
+        public static explicit operator byte[](LuaByteBuffer b)
+        {
+            return b.buffer;
+        }
     }
 }

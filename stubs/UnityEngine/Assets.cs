@@ -1,0 +1,248 @@
+// Stand-in for Unity's assets (TextAsset, Texture, Texture2D, AudioClip, Font, Mesh, Material, Shader,
+// RuntimeAnimatorController), Resources and AssetBundle. Art is a blank placeholder named after its asset;
+// a TextAsset holds the file's bytes. Resources.Load reads Application.dataPath/Resources; an AssetBundle is
+// a zip archive whose entries are its assets.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Text;
+
+namespace UnityEngine
+{
+    public class TextAsset : Object
+    {
+        public byte[] bytes { get; internal set; }
+
+        public string text { get { return Encoding.UTF8.GetString(bytes); } }
+
+        public override string ToString()
+        {
+            return text;
+        }
+    }
+
+    public enum FilterMode
+    {
+        Point,
+        Bilinear,
+        Trilinear,
+    }
+
+    public enum TextureWrapMode
+    {
+        Repeat,
+        Clamp,
+    }
+
+    public class Texture : Object
+    {
+        public FilterMode filterMode { get; set; }
+        public TextureWrapMode wrapMode { get; set; }
+    }
+
+    public sealed class Texture2D : Texture
+    {
+        byte[] data_;
+
+        internal Texture2D()
+        {
+        }
+
+        public Texture2D(int width, int height)
+        {
+        }
+
+        // Keeps the encoded image; there is no renderer to decode it for.
+        public bool LoadImage(byte[] data)
+        {
+            data_ = data;
+            return data != null && data.Length > 0;
+        }
+    }
+
+    public sealed class AudioClip : Object
+    {
+    }
+
+    public sealed class Mesh : Object
+    {
+    }
+
+    public sealed class Font : Object
+    {
+        public void RequestCharactersInTexture(string characters)
+        {
+        }
+    }
+
+    public sealed class Shader : Object
+    {
+        public bool isSupported { get { return true; } }
+    }
+
+    public class Material : Object
+    {
+        readonly Dictionary<string, object> values_ = new Dictionary<string, object>();
+        readonly Shader shader_ = new Shader();
+
+        public Shader shader { get { return shader_; } }
+
+        public Texture mainTexture { get; set; }
+
+        public Color GetColor(string name)
+        {
+            object value;
+            return values_.TryGetValue(name, out value) ? (Color)value : default(Color);
+        }
+
+        public void SetColor(string name, Color value)
+        {
+            values_[name] = value;
+        }
+
+        public void SetVector(string name, Vector4 value)
+        {
+            values_[name] = new Color(value.x, value.y, value.z, value.w);
+        }
+    }
+
+    public class RuntimeAnimatorController : Object
+    {
+    }
+
+    public class AsyncOperation : YieldInstruction
+    {
+        public bool isDone { get; internal set; }
+
+        internal override bool keepWaiting_ { get { return !isDone; } }
+    }
+
+    public class AssetBundleCreateRequest : AsyncOperation
+    {
+        public AssetBundle assetBundle { get; internal set; }
+    }
+
+    public class AssetBundleRequest : AsyncOperation
+    {
+        public Object asset { get; internal set; }
+    }
+
+    internal static class AssetFactory
+    {
+        static readonly string[] text_ = { ".txt", ".bytes", ".lua", ".xml", ".json", ".csv", ".pb" };
+
+        // The asset of that type from a file or an entry: its bytes for a TextAsset, else a blank
+        // placeholder; a prefab, or a component of one, is a GameObject outside the scene.
+        internal static Object Make(Type type, string name, string extension, Func<byte[]> read)
+        {
+            Object asset;
+            if (type == typeof(TextAsset) || Array.IndexOf(text_, extension.ToLower()) >= 0 && type.IsAssignableFrom(typeof(TextAsset)))
+                asset = new TextAsset { bytes = read() };
+            else if (type == typeof(Object) || type == typeof(GameObject))
+                asset = GameObject.Asset(name);
+            else if (typeof(Component).IsAssignableFrom(type))
+                return GameObject.Asset(name).AddComponent(type);
+            else
+                asset = (Object)Activator.CreateInstance(type, true);
+            asset.name = name;
+            return type.IsInstanceOfType(asset) ? asset : null;
+        }
+    }
+
+    public sealed class Resources
+    {
+        public static T Load<T>(string path) where T : Object
+        {
+            return (T)Load(path, typeof(T));
+        }
+
+        public static Object Load(string path)
+        {
+            return Load(path, typeof(Object));
+        }
+
+        static Object Load(string path, Type type)
+        {
+            string dir = Path.Combine(Application.dataPath, "Resources", Path.GetDirectoryName(path));
+            string name = Path.GetFileName(path);
+            if (!Directory.Exists(dir))
+                return null;
+            foreach (string file in Directory.GetFiles(dir, name + ".*"))
+            {
+                if (Path.GetFileNameWithoutExtension(file) == name)
+                    return AssetFactory.Make(type, name, Path.GetExtension(file), () => File.ReadAllBytes(file));
+            }
+            return null;
+        }
+
+        public static AsyncOperation UnloadUnusedAssets()
+        {
+            return new AsyncOperation { isDone = true };
+        }
+    }
+
+    public sealed class AssetBundle : Object
+    {
+        ZipArchive archive_;
+
+        public static AssetBundle LoadFromFile(string path)
+        {
+            try
+            {
+                AssetBundle bundle = new AssetBundle();
+                bundle.archive_ = ZipFile.OpenRead(path);
+                bundle.name = Path.GetFileName(path);
+                return bundle;
+            }
+            catch (Exception e)
+            {
+                Debug.LogError("Unable to open archive file: " + path + " (" + e.Message + ")");
+                return null;
+            }
+        }
+
+        public static AssetBundleCreateRequest LoadFromFileAsync(string path)
+        {
+            return new AssetBundleCreateRequest { assetBundle = LoadFromFile(path), isDone = true };
+        }
+
+        // An entry by its path in the archive, or by its file name without extension, in any case.
+        ZipArchiveEntry Find(string name)
+        {
+            foreach (ZipArchiveEntry entry in archive_.Entries)
+            {
+                if (string.Equals(entry.FullName, name, StringComparison.OrdinalIgnoreCase)
+                    || string.Equals(Path.GetFileNameWithoutExtension(entry.Name), name, StringComparison.OrdinalIgnoreCase))
+                    return entry;
+            }
+            return null;
+        }
+
+        public bool Contains(string name)
+        {
+            return Find(name) != null;
+        }
+
+        public T LoadAsset<T>(string name) where T : Object
+        {
+            ZipArchiveEntry entry = Find(name);
+            if (entry == null)
+                return null;
+            return (T)AssetFactory.Make(typeof(T), Path.GetFileNameWithoutExtension(entry.Name), Path.GetExtension(entry.Name), () =>
+            {
+                using (Stream s = entry.Open())
+                using (MemoryStream m = new MemoryStream())
+                {
+                    s.CopyTo(m);
+                    return m.ToArray();
+                }
+            });
+        }
+
+        public AssetBundleRequest LoadAssetAsync<T>(string name) where T : Object
+        {
+            return new AssetBundleRequest { asset = LoadAsset<T>(name), isDone = true };
+        }
+    }
+}
