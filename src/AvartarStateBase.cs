@@ -1,6 +1,5 @@
 using PathologicalGames;
 using schemes;
-using schemes.Skill;
 using UnityEngine;
 using UnityEngine.AI;
 

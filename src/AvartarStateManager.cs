@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.AI;
-using Pathfinding;
 using schemes;
-using schemes.Skill;
+using Item = schemes.Skill.Item;
 using PathologicalGames;
-using ConfigTable;
 using System;
 using LuaInterface;
 

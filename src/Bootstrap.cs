@@ -103,7 +103,7 @@ public class Bootstrap : MonoBehaviour
     IEnumerator ReportStepImp(int step, string desc)
     {
         string info = "uuid=" + SDK.UUID + "&step=" + step + "&desc=" + WWW.EscapeURL(desc);
-        string request = "http://203.0.113.10/collector/StepRecord?" + info;
+        string request = GameGlobal.url_collector_ + "/collector/StepRecord?" + info;
         WWW postwww = new WWW(request);
         yield return postwww;
         postwww.Dispose();

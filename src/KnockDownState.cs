@@ -1,6 +1,5 @@
 using UnityEngine;
 using schemes;
-using Debugger;
 
 public class KnockDownState : AvartarStateBase
 {

@@ -58,7 +58,7 @@ public class LogReporter : MonoBehaviour
         // Message, trace and names are URL-escaped because they can hold spaces, ampersands and
         // newlines; the type and zone id are not escaped.
         string info = "uuid=" + SDK.UUID + "&type=" + type + "&msg=" + WWW.EscapeURL(message) + "&trace=" + WWW.EscapeURL(stacktrace) + "&actorName=" + WWW.EscapeURL(actorName) + "&zoneID=" + Helper.tZoneID_ + "&zoneName=" + WWW.EscapeURL(Helper.tZoneName_);
-        string request = "http://203.0.113.10/collector/reportex?" + info;
+        string request = GameGlobal.url_collector_ + "/collector/reportex?" + info;
         WWW postwww = new WWW(request);
         yield return null;
     }

@@ -248,7 +248,7 @@ public static class LuaBinder
 		// Closes the global module opened by BeginModule(null).
 		L.EndModule();
 		// The cost is in seconds as a float; 0.042 means 42 ms.
-		Debugger.Log("Register lua type cost time: {0}", UnityEngine.Time.realtimeSinceStartup - t);
+		LuaInterface.Debugger.Log("Register lua type cost time: {0}", UnityEngine.Time.realtimeSinceStartup - t);
 	}
 
 	/// <summary>

@@ -10,10 +10,6 @@ using System.Security.Cryptography;
 using System.IO.Compression;
 using ProtoBuf;
 using LuaInterface;
-using LogicSystem;
-using Debugger;
-using UIWidgets;
-using MeshAssets;
 using schemes;
 
 public class Network
@@ -266,7 +262,7 @@ public class Network
 
     public void Receive()
     {
-        while (true)
+        while (client_ != null)
         {
             try
             {
@@ -278,6 +274,11 @@ public class Network
             }
             catch (SocketException)
             {
+            }
+            catch (Exception)
+            {
+                // Close ended the connection under the read.
+                return;
             }
         }
     }
@@ -406,7 +407,6 @@ public class Network
             {
                 if (this.receive_thread_ != null)
                 {
-                    this.receive_thread_.Abort();
                     this.receive_thread_ = null;
                 }
                 this.client_.Close();

@@ -1,6 +1,5 @@
 using System.IO;
 using UnityEngine;
-using Debugger;
 
 public class NullState : AvartarStateBase
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using schemes;
-using Debugger;
 using UnityEngine.AI;
 using LuaInterface;
 using System.IO;

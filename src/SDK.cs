@@ -48,7 +48,7 @@ public class SDK:MonoBehaviour
     
     static void callSdkApi(string apiName, params object[] args)
     {
-        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
             return;
         AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
         AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
@@ -60,35 +60,35 @@ public class SDK:MonoBehaviour
 	/// </summary>
 	public static void login()
 	{
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return;
         callSdkApi("sdkDoLogin");
     }
 
 	public static void loginWx()
 	{
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return;
         callSdkApi("sdkDoLoginWX");
 	}
 
     public static void loginGoogle()
     {
-        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
             return;
         callSdkApi("sdkLoginGoogle");
     }
 
     public static void loginFB()
     {
-        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
             return;
         callSdkApi("sdkLoginFB");
     }
 
     public static void loginVisitor()
     {
-        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
             return;
         callSdkApi("sdkLoginVisitor");
     }
@@ -98,7 +98,7 @@ public class SDK:MonoBehaviour
 	/// </summary>
 	public static void RecordEvent(string eventName,string eventParam,string eventContent)
 	{
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return;
         callSdkApi("RecordEvent", eventName, eventParam, eventContent);
     }
@@ -110,7 +110,7 @@ public class SDK:MonoBehaviour
 	{
 		GameLuaAPI.Uid = string.Empty;
 		isLogOut = true;
-        if (  (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_GangAoTaiAndroid || GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Ysdk) && GameLuaAPI.Channel != GameLuaAPI.eChannel.eChannel_Unknow)
+        if (  (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_GangAoTaiAndroid || GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Ysdk) && GameLuaAPI.Channel != GameLuaAPI.eChannel.eChannel_None)
         {
             callSdkApi("SdkLoginOut");
         }
@@ -119,7 +119,7 @@ public class SDK:MonoBehaviour
 	public static void exit()
 	{
 		GameLuaAPI.Uid = string.Empty;
-        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
             return;
         callSdkApi("exitSDK");
 	}
@@ -141,7 +141,7 @@ public class SDK:MonoBehaviour
     /// <param name="eventType"></param>
     public static void submitRoleData(string keyName,string zoneId, string zoneName, string roleId, string roleName, long roleLevel, long roleCTime, int balance, int vip, string partyName, long roleLevelMTime, int eventType)
     {
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return;
         callSdkApi("submitRoleData", zoneId, zoneName, roleId, roleName, roleLevel,roleCTime, balance, vip, partyName, roleLevelMTime, eventType);
     }
@@ -163,7 +163,7 @@ public class SDK:MonoBehaviour
     /// <returns></returns>
     public static bool recharge(int moneyAmount, long playerId, string title, string orderDesc, string playerName, string guildID, string guildName, string extraParam, int lenovoID, int count, string callbackUrl, string zoneID, string zoneName, string iosID)
     {
-        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
             return true;
         AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"); 
@@ -187,7 +187,7 @@ public class SDK:MonoBehaviour
 
     private static string getUUID()
     {
-        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
             return UnityEngine.SystemInfo.deviceUniqueIdentifier;
         AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
         AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
@@ -196,7 +196,7 @@ public class SDK:MonoBehaviour
 
 	public static bool isEmulator()
 	{
-        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
             return false;
         AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
         AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
@@ -208,7 +208,7 @@ public class SDK:MonoBehaviour
      */
     public static void OpenUrl(string url)
     {
-        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
             return;
         AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
         AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
@@ -217,7 +217,7 @@ public class SDK:MonoBehaviour
 
     public static void SelectImage(string mParam)
     {
-        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
             return;
         AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
         AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
@@ -235,7 +235,7 @@ public class SDK:MonoBehaviour
 
     public static string getPhoneInfo()
     {
-        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
             return string.Empty;
         AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
         AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
@@ -244,7 +244,7 @@ public class SDK:MonoBehaviour
 
     public static string getNetWorkType()
     {
-        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
             return "WIFI";
         AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
         AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
@@ -324,7 +324,7 @@ public class SDK:MonoBehaviour
     /// <param name="data"></param>
     public static void SendDataToSdk(string data)
     {
-        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+        if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
             return;
         AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
         AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
@@ -473,7 +473,7 @@ public class SDK:MonoBehaviour
 
 	public static long getAvailableInternalMemorySize()
 	{
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return 0x7fffffff;
 		AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"); 
@@ -482,7 +482,7 @@ public class SDK:MonoBehaviour
 	
 	public static long getAvailableExternalMemorySize()
 	{
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return 0x7fffffff;
 		AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"); 
@@ -491,7 +491,7 @@ public class SDK:MonoBehaviour
 	
 	public static long getTotalExternalMemorySize()
 	{
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return 0x7fffffff;
 		AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"); 
@@ -500,7 +500,7 @@ public class SDK:MonoBehaviour
 
 	public static long getTotalInternalMemorySize()
 	{
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return 0x7fffffff;
 		AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"); 
@@ -543,41 +543,41 @@ public class SDK:MonoBehaviour
 
 	public static void openNaverCafeApp()
 	{
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return;
 		callSdkApi("openNaverCafeApp");
 	}
 	
 	public static void showNaverCafe()
 	{
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return;
 		callSdkApi("showNaverCafe");
 	}
 	
 	public static void firstTimeExperience(string data)
 	{
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return;
 		callSdkApi("firstTimeExperience",data);
 	}
 	public static void retention(string data)
 	{
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return;
 		callSdkApi("retention",data);
 	}
 	
 	public static void purchaseCompleteLog(string orderID,string productID,string productName,double price,string categoryStr)
 	{
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return;
 		callSdkApi("purchaseCompleteLog", orderID,productID,productName,price,categoryStr);
 	}
 	
 	public static void OpenCsCenter()
 	{
-		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_Unknow)
+		if (GameLuaAPI.Channel == GameLuaAPI.eChannel.eChannel_None)
 			return;
 		callSdkApi("OpenCsCenter");
 	}
