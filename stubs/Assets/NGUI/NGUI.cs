@@ -79,6 +79,10 @@ public class UICamera : MonoBehaviour
         public Vector2 pos;
     }
 
+    public enum EventType
+    {
+    }
+
     public delegate void OnScreenResize();
     public delegate void OnCustomInput();
 
@@ -106,6 +110,10 @@ public class UICamera : MonoBehaviour
 
 public abstract class UIRect : MonoBehaviour
 {
+    public class AnchorPoint
+    {
+    }
+
     protected virtual void OnInit()
     {
     }
@@ -121,6 +129,10 @@ public class UIWidget : UIRect
     public delegate void OnDimensionsChanged();
     public delegate void OnPostFillCallback(UIWidget widget);
     public delegate bool HitCheck(Vector3 worldPos);
+
+    public enum Pivot
+    {
+    }
 
     public Color color { get; set; }
     public int width { get; set; }
@@ -139,6 +151,10 @@ public class UIPanel : UIRect
 
 public class UIRoot : MonoBehaviour
 {
+    public enum Scaling
+    {
+    }
+
     public int manualHeight = 720;
 
     // How many UI pixels one screen pixel is, with the UI laid out manualHeight pixels high.
@@ -172,6 +188,14 @@ public class UIAtlas : MonoBehaviour
 
 public class UILabel : UIWidget
 {
+    public enum Effect
+    {
+    }
+
+    public enum Overflow
+    {
+    }
+
     public UIFont bitmapFont { get; set; }
     public string text { get; set; }
 
@@ -196,6 +220,18 @@ public abstract class UIBasicSprite : UIWidget
         Tiled,
         Filled,
         Advanced,
+    }
+
+    public enum AdvancedType
+    {
+    }
+
+    public enum FillDirection
+    {
+    }
+
+    public enum Flip
+    {
     }
 }
 
@@ -231,6 +267,10 @@ public class UIGrid : UIWidgetContainer
 public class UITable : UIWidgetContainer
 {
     public delegate void OnReposition();
+
+    public enum Sorting
+    {
+    }
 }
 
 public class UIProgressBar : UIWidgetContainer
@@ -270,6 +310,10 @@ public class UIInput : MonoBehaviour
 {
     public delegate char OnValidate(string text, int charIndex, char addedChar);
 
+    public enum InputType
+    {
+    }
+
     public List<EventDelegate> onChange = new List<EventDelegate>();
     string value_ = "";
 
@@ -299,6 +343,10 @@ public abstract class UITweener : MonoBehaviour
         EaseIn,
         EaseOut,
         EaseInOut,
+    }
+
+    public enum Style
+    {
     }
 
     public Method method = Method.Linear;
