@@ -1,0 +1,18 @@
+public class UILabel_OverflowWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginEnum(typeof(UILabel.Overflow));
+		L.RegFunction("IntToEnum", IntToEnum);
+		L.EndEnum();
+	}
+
+	[LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+	static int IntToEnum(System.IntPtr L)
+	{
+		int arg0 = (int)LuaInterface.LuaDLL.lua_tonumber(L, 1);
+		UILabel.Overflow o = (UILabel.Overflow)arg0;
+		LuaInterface.ToLua.Push(L, o);
+		return 1;
+	}
+}
