@@ -3,6 +3,301 @@ using schemes;
 using UnityEngine;
 using UnityEngine.AI;
 
+/// <summary>
+/// One action state of a character. AvartarStateManager builds one of each per tag, hands them itself
+/// in Create, and drives the current one: OnTransition and OnDisable on leaving it, OnEnable on entering
+/// it, and the animation, input and navigation events in between.
+/// </summary>
+public class AvartarStateBase
+{
+    protected AvartarStateManager m_asm;
+
+    // The animation played on entering the state; the manager may replace it before OnEnable.
+    public string animation_;
+    public Skill.Item skill_item_;
+
+    // Attack effects of this state still alive, so an interrupting transition can cut them short.
+    GameObject attack_effect_;
+    GameObject attack_effect2_;
+
+    /// <summary>
+    /// Set by the animation's Interrupted event; cleared each time the state is entered.
+    /// </summary>
+    public bool Interrupted { get; set; }
+
+    protected GameObject gameObject
+    {
+        get { return m_asm.gameObject; }
+    }
+
+    public virtual void Create(AvartarStateManager asm, int nVocation)
+    {
+        m_asm = asm;
+    }
+
+    public virtual void OnEnable()
+    {
+        Interrupted = false;
+        PlayAnimation();
+    }
+
+    public virtual void OnDisable()
+    {
+    }
+
+    /// <summary>
+    /// Called on the state being left, before its OnDisable, with the state that follows.
+    /// </summary>
+    public virtual void OnTransition(eAS dst)
+    {
+    }
+
+    /// <summary>
+    /// Called on the current state when the character goes back to its pool.
+    /// </summary>
+    public virtual void OnDespawned()
+    {
+        DestroyAttackEffect();
+    }
+
+    public virtual bool CanGotoState(eAS dst)
+    {
+        return true;
+    }
+
+    public virtual bool CanAutoSelectEnemy()
+    {
+        return false;
+    }
+
+    public virtual bool OnApplyCombo()
+    {
+        return false;
+    }
+
+    public virtual bool OnApplyGeneralAttack(int skillID)
+    {
+        return false;
+    }
+
+    public virtual bool OnApplyVocationAttack(eAS e)
+    {
+        return false;
+    }
+
+    public virtual void OnAnimationHitImp()
+    {
+    }
+
+    public virtual void OnAnimationEndImp()
+    {
+    }
+
+    public void PlayAnimation()
+    {
+        m_asm.PlayAnimation(animation_);
+    }
+
+    public bool SetStateAnimation(string strAnimation)
+    {
+        animation_ = strAnimation;
+        return true;
+    }
+
+    /// <summary>
+    /// A move order: the agent heads for dst and the character runs. Returning false refuses the
+    /// move, and NavigationComp then keeps no destination.
+    /// </summary>
+    public virtual bool OnSetNavDestination(Vector3 dst)
+    {
+        gameObject.GetComponent<NavMeshAgent>().SetDestination(dst);
+        m_asm.GotoState(eAS.eAS_Run);
+        return true;
+    }
+
+    /// <summary>
+    /// The move order of a skill state: a skill that running stops (StopByRun) gives way to Run,
+    /// any other skill refuses the move.
+    /// </summary>
+    protected bool OnSetNavDestinaionSkill(ref Vector3 dst)
+    {
+        if (!skill_item_.StopByRun)
+        {
+            return false;
+        }
+
+        gameObject.GetComponent<NavMeshAgent>().SetDestination(dst);
+        m_asm.GotoState(eAS.eAS_Run);
+        return true;
+    }
+
+    /// <summary>
+    /// NavigationComp has stopped at the destination: the character stands.
+    /// </summary>
+    public virtual void OnNavArrived()
+    {
+        m_asm.GotoState(eAS.eAS_Stand);
+    }
+
+    /// <summary>
+    /// Spawns the effect f from the "fx" pool (read from its bundle the first time) and sets it to
+    /// follow the bone of that name, or the character itself when bone is empty or not found.
+    /// Returns null when f is empty or cannot be read.
+    /// </summary>
+    public GameObject LoadEffect(string f, string bone)
+    {
+        if (string.IsNullOrEmpty(f))
+        {
+            return null;
+        }
+
+        // As in FollowEffectComp, only the file name after the last slash names the effect.
+        string effeName = f.Replace(@"\", @"/");
+        int idx = effeName.LastIndexOf(@"/");
+        string sFileName = effeName.Substring(idx + 1, effeName.Length - idx - 1);
+
+        SpawnPool fxPool = PoolManager.Pools["fx"];
+        Transform fx = null;
+        if (!fxPool.ContainsKey(sFileName))
+        {
+            GameObject go = HotResManager.ReadFx(sFileName);
+            if (!go)
+            {
+                Debug.LogError("AvartarStateBase LoadEffect 读取特效文件失败 " + sFileName);
+                return null;
+            }
+            fx = fxPool.Spawn(go.transform);
+        }
+        else
+        {
+            fx = fxPool.Spawn(sFileName);
+        }
+
+        ParticleSystemControler pscControler = fx.GetComponent<ParticleSystemControler>();
+        if (null == pscControler)
+        {
+            pscControler = fx.gameObject.AddComponent<ParticleSystemControler>();
+        }
+        pscControler.InitLevelObject();
+        pscControler.OnFpsChanged(Helper.GetCurFPS());
+
+        Transform parent = gameObject.transform;
+        if (!string.IsNullOrEmpty(bone))
+        {
+            foreach (Transform t in gameObject.GetComponentsInChildren<Transform>(true))
+            {
+                if (t.name == bone)
+                {
+                    parent = t;
+                    break;
+                }
+            }
+        }
+        pscControler.Parent = parent;
+        fx.position = parent.position;
+        fx.rotation = gameObject.transform.rotation;
+
+        return fx.gameObject;
+    }
+
+    /// <summary>
+    /// Plays the skill's attack effects on their bones, at the manager's attackEffectScale.
+    /// </summary>
+    protected void LoadAttackEffect()
+    {
+        if (skill_item_ == null)
+        {
+            return;
+        }
+
+        attack_effect_ = LoadAttackEffect_(skill_item_.AttackEffect, skill_item_.AttackEffectBone);
+        attack_effect2_ = LoadAttackEffect_(skill_item_.AttackEffect2, skill_item_.AttackEffectBone2);
+    }
+
+    GameObject LoadAttackEffect_(string f, string bone)
+    {
+        GameObject fx = LoadEffect(f, bone);
+        if (fx)
+        {
+            fx.GetComponent<ParticleSystemControler>().SetScale(m_asm.attackEffectScale);
+        }
+        return fx;
+    }
+
+    /// <summary>
+    /// Puts back into the pool the attack effects that are still out.
+    /// </summary>
+    public void DestroyAttackEffect()
+    {
+        m_asm.DestoryEffect(attack_effect_);
+        m_asm.DestoryEffect(attack_effect2_);
+        attack_effect_ = null;
+        attack_effect2_ = null;
+    }
+
+    /// <summary>
+    /// Plays the hit effect of the skill that hit the character; item is null for an unknown skill.
+    /// </summary>
+    public void LoadBeHitEffect(Skill.Item item)
+    {
+        if (item == null)
+        {
+            return;
+        }
+
+        LoadEffect(item.BehitEffect, string.Empty);
+    }
+}
+
+
+
+
+public class AngryState : AvartarStateBase
+{
+    public AngryState() {}
+
+    public override void Create(AvartarStateManager asm, int nVocation)
+    {
+        base.Create(asm, nVocation);
+
+        SkillVocation.Item item = Premier.Instance.GetSchemeCenter().GetSkillVocationScheme().GetItem(nVocation);
+        skill_item_ = Premier.Instance.GetSchemeCenter().GetSkillScheme().GetItem(item.Angry);
+        animation_ = skill_item_.AttackAnimation;
+    }
+
+    public override void OnEnable()
+    {
+        base.OnEnable();
+        LoadAttackEffect();
+    }
+
+    /// <summary>
+    /// Like the vocation attacks, the fury skill is not interrupted by hits. GotoBeHit still plays the
+    /// hit effect.
+    /// </summary>
+    public override bool CanGotoState(eAS dst)
+    {
+        if (dst == eAS.eAS_BeHit)
+        {
+            return false;
+        }
+
+        return true;
+    }
+
+    public override bool OnSetNavDestination(Vector3 dst)
+    {
+        return OnSetNavDestinaionSkill(ref dst);
+    }
+
+    public override void OnNavArrived()
+    {
+    }
+}
+
+
+
+
 public class BeHitState : AvartarStateBase
 {
     public BeHitState() {}
