@@ -14,6 +14,7 @@ public class LogReporter : MonoBehaviour
 
     void Awake()
     {
+        Application.logMessageReceived += LogHandler;
     }
 
     void Update()

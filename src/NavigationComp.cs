@@ -54,7 +54,7 @@ public class NavigationComp : MonoBehaviour
     public bool SetNavDestination(Vector3 dst, bool syn = true)
     {
         // In 2D mode the destination is always put on the y = 0 plane.
-        if(Helper.tIs2D_)
+        if(GameGlobal.tIs2D_)
         {
             dst.y = 0.0f;
         }

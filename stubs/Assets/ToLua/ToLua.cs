@@ -87,6 +87,8 @@ namespace LuaInterface
                 PushFields(lua, new string[] { "r", "g", "b", "a" }, ((Color)o).r, ((Color)o).g, ((Color)o).b, ((Color)o).a);
             else if (o is LuaBaseRef)
                 ((LuaBaseRef)o).Push();
+            else if (o is LuaByteBuffer)
+                lua.PushBuffer(((LuaByteBuffer)o).buffer);
             else if (o is Array)
             {
                 Array a = (Array)o;

@@ -1,0 +1,7 @@
+/// <summary>
+/// Named only by LuaBinder.cs (GMMessageWrap): the plainest class its wrap can register. Nothing
+/// else of it is in this code.
+/// </summary>
+public class GMMessage
+{
+}
