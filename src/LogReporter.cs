@@ -17,6 +17,11 @@ public class LogReporter : MonoBehaviour
         Application.logMessageReceived += LogHandler;
     }
 
+    void OnDestroy()
+    {
+        Application.logMessageReceived -= LogHandler;
+    }
+
     void Update()
     {
     }
