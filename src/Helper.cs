@@ -70,7 +70,7 @@ public static class Helper
 
     public static LuaFunction GetLuaAIModuleHitFunc()
     {
-        if (ai_module_hit_func_ == null)
+        if (ai_module_hit_func_ == null || !ai_module_hit_func_.IsAlive())
         {
             ai_module_hit_func_ = LuaManager.Instance.LuaState_.GetFunction("AIModule.OnHit");
         }
@@ -79,7 +79,7 @@ public static class Helper
 
     public static LuaFunction GetLuaGetTargetTransformFunc()
     {
-        if (get_target_transform_func_ == null)
+        if (get_target_transform_func_ == null || !get_target_transform_func_.IsAlive())
         {
             get_target_transform_func_ = LuaManager.Instance.LuaState_.GetFunction("AIModule.GetTargetTransform");
         }

@@ -54,6 +54,8 @@ public class LuaManager {
 			UnityEngine.Debug.Log("lua state dispose");
 			LuaState_.Dispose();
 			LuaState_ = null;
+			m_GetPlayerNumPropFunc = null;
+			m_GetEntityPropertyFunc = null;
 		}
 	}
 
