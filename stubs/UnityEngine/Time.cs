@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.Time: follows the real clock, one step a frame of the loop in Engine.cs.
+// Stand-in for UnityEngine.Time: follows the real clock, one step a frame of the loop in Engine.cs; timeScale
+// scales deltaTime and time, not unscaledTime or realtimeSinceStartup.
 using System.Diagnostics;
 
 namespace UnityEngine
@@ -11,7 +12,8 @@ namespace UnityEngine
         public static float deltaTime { get; private set; }
         public static int frameCount { get; private set; }
 
-        public static float unscaledTime { get { return time; } }
+        public static float unscaledTime { get; private set; }
+        public static float timeScale { get; set; } = 1f;
 
         public static float realtimeSinceStartup
         {
@@ -21,8 +23,9 @@ namespace UnityEngine
         internal static void BeginFrame()
         {
             float now = realtimeSinceStartup;
-            deltaTime = frameCount == 0 ? 0f : now - time;
-            time = now;
+            deltaTime = frameCount == 0 ? 0f : (now - unscaledTime) * timeScale;
+            time = frameCount == 0 ? now : time + deltaTime;
+            unscaledTime = now;
             frameCount++;
         }
     }
