@@ -186,8 +186,12 @@ namespace UnityEngine
     {
         ZipArchive archive_;
 
+        // A path inside the package ("...!assets/name", as on Android) reads from streamingAssetsPath.
         public static AssetBundle LoadFromFile(string path)
         {
+            int inside = path.IndexOf("!assets");
+            if (inside >= 0)
+                path = Application.streamingAssetsPath + path.Substring(inside + "!assets".Length);
             try
             {
                 AssetBundle bundle = new AssetBundle();

@@ -50,6 +50,8 @@ namespace UnityEngine
             string text = message == null ? "Null" : message.ToString();
             if (type == LogType.Log)
                 Console.WriteLine(text);
+            else if (type == LogType.Exception)
+                Console.Error.WriteLine(type + ": " + text + "\n" + stack_trace);
             else
                 Console.Error.WriteLine(type + ": " + text);
             Application.Log(text, stack_trace ?? string.Empty, type);

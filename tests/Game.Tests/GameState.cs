@@ -14,6 +14,31 @@ public class GameCollection
 
 static class Bundles
 {
+    public static readonly string Repo = FindRepo();
+    public static readonly string StreamingAssets = Path.Combine(Path.GetTempPath(), "streaming-" + Guid.NewGuid().ToString("N"));
+
+    static string FindRepo()
+    {
+        string dir = AppContext.BaseDirectory;
+        while (!File.Exists(Path.Combine(dir, "content", "make.py")))
+            dir = Path.GetDirectoryName(dir);
+        return dir;
+    }
+
+    // The paths the Player sets before the game's code first reads them (HotResManager keeps the
+    // StreamingAssets path it first sees): the content's Resources, and a copy of its StreamingAssets
+    // that tests may add to.
+    [System.Runtime.CompilerServices.ModuleInitializer]
+    internal static void SetPaths()
+    {
+        Application.dataPath = Path.Combine(Repo, "content");
+        Directory.CreateDirectory(StreamingAssets);
+        foreach (string file in Directory.GetFiles(Path.Combine(Repo, "content", "StreamingAssets")))
+            File.Copy(file, Path.Combine(StreamingAssets, Path.GetFileName(file)));
+        Application.streamingAssetsPath = StreamingAssets;
+        Application.persistentDataPath = Directory.CreateTempSubdirectory().FullName;
+    }
+
     // A bundle as the hot-update server ships it: a zip whose entries are its assets.
     public static AssetBundle Make(params (string name, byte[] data)[] assets)
     {
