@@ -15,6 +15,7 @@ namespace UnityEngine
         internal static readonly List<Coroutine> coroutines_ = new List<Coroutine>();
         internal static readonly List<Object> destroy_queue_ = new List<Object>();
         internal static bool quit_;
+        internal static Thread main_thread_;
 
         public static void Run()
         {
@@ -32,6 +33,8 @@ namespace UnityEngine
 
         public static void Frame()
         {
+            main_thread_ = Thread.CurrentThread;
+            Application.DeliverLogs();
             Time.BeginFrame();
             foreach (Behaviour b in behaviours_.ToArray())
             {

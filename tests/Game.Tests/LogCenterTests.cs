@@ -8,6 +8,8 @@ public class LogCenterTests
     [Fact]
     public void EachLevelReachesUnitysLogThroughTheControlTraceUntilRelease()
     {
+        // Unity's log reaches its handlers on the main thread, the one that runs the frames.
+        Engine.Frame();
         var seen = new List<(string, LogType)>();
         Application.LogCallback handler = (text, trace, type) => { if (text.StartsWith("lc-")) seen.Add((text, type)); };
         Application.logMessageReceived += handler;

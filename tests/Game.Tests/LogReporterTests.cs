@@ -11,6 +11,8 @@ public class LogReporterTests
     [Fact]
     public void ANewErrorIsReportedOnceToTheCollector()
     {
+        // Unity's log reaches its handlers on the main thread, the one that runs the frames.
+        Engine.Frame();
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
         int port = ((IPEndPoint)probe.LocalEndpoint).Port;
