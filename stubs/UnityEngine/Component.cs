@@ -48,6 +48,8 @@ namespace UnityEngine
     {
         bool enabled_ = true;
         internal bool awoken_;
+        // In Awake: Unity sends OnEnable only after Awake, so a change of enabled there sends nothing.
+        internal bool waking_;
         internal bool started_;
 
         public bool enabled
@@ -58,7 +60,7 @@ namespace UnityEngine
                 if (value == enabled_)
                     return;
                 enabled_ = value;
-                if (awoken_ && gameObject.activeInHierarchy)
+                if (awoken_ && !waking_ && gameObject.activeInHierarchy)
                     Engine.Send(this, value ? "OnEnable" : "OnDisable");
             }
         }

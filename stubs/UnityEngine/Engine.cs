@@ -109,7 +109,9 @@ namespace UnityEngine
             if (!b.awoken_)
             {
                 b.awoken_ = true;
+                b.waking_ = true;
                 Send(b, "Awake");
+                b.waking_ = false;
             }
             if (b.enabled && !b.destroyed_)
                 Send(b, "OnEnable");
