@@ -1,7 +1,7 @@
 // Stand-in for Unity's assets (TextAsset, Texture, Texture2D, AudioClip, Font, Mesh, Material, Shader,
 // RuntimeAnimatorController), Resources and AssetBundle. Art is a blank placeholder named after its asset;
-// a TextAsset holds the file's bytes. Resources.Load reads Application.dataPath/Resources; an AssetBundle is
-// a zip archive whose entries are its assets.
+// a prefab carries the components its text names; a TextAsset holds the file's bytes. Resources.Load reads
+// Application.dataPath/Resources; an AssetBundle is a zip archive whose entries are its assets.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -133,20 +133,40 @@ namespace UnityEngine
         static readonly string[] text_ = { ".txt", ".bytes", ".lua", ".xml", ".json", ".csv", ".pb" };
 
         // The asset of that type from a file or an entry: its bytes for a TextAsset, else a blank
-        // placeholder; a prefab, or a component of one, is a GameObject outside the scene.
+        // placeholder; a prefab, or a component of one, is a GameObject outside the scene. A prefab's
+        // text names the components it carries, one full type name a line.
         internal static Object Make(Type type, string name, string extension, Func<byte[]> read)
         {
             Object asset;
             if (type == typeof(TextAsset) || Array.IndexOf(text_, extension.ToLower()) >= 0 && type.IsAssignableFrom(typeof(TextAsset)))
                 asset = new TextAsset { bytes = read() };
             else if (type == typeof(Object) || type == typeof(GameObject))
-                asset = GameObject.Asset(name);
+                asset = Prefab(name, extension.ToLower() == ".prefab" ? Encoding.UTF8.GetString(read()) : "");
             else if (typeof(Component).IsAssignableFrom(type))
                 return GameObject.Asset(name).AddComponent(type);
             else
                 asset = (Object)Activator.CreateInstance(type, true);
             asset.name = name;
             return type.IsInstanceOfType(asset) ? asset : null;
+        }
+
+        static GameObject Prefab(string name, string components)
+        {
+            GameObject go = GameObject.Asset(name);
+            foreach (string line in components.Split('\n'))
+            {
+                string typeName = line.Trim();
+                foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    Type t = typeName.Length > 0 ? a.GetType(typeName) : null;
+                    if (t != null)
+                    {
+                        go.AddComponent(t);
+                        break;
+                    }
+                }
+            }
+            return go;
         }
     }
 

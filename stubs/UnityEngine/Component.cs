@@ -12,6 +12,19 @@ namespace UnityEngine
 
         public Transform transform { get { return gameObject_.transform; } }
 
+        // A component's name is its object's, as in Unity.
+        public override string name
+        {
+            get { return gameObject_ == null ? base.name : gameObject_.name; }
+            set
+            {
+                if (gameObject_ == null)
+                    base.name = value;
+                else
+                    gameObject_.name = value;
+            }
+        }
+
         public string tag
         {
             get { return gameObject_.tag; }

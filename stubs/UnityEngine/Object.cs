@@ -10,7 +10,7 @@ namespace UnityEngine
     {
         internal bool destroyed_;
 
-        public string name { get; set; }
+        public virtual string name { get; set; }
 
         static bool Alive(Object o)
         {

@@ -1,7 +1,8 @@
 // Stand-in for the NGUI interface kit (an asset kit that Unity compiles with the game; its sources are not
 // here): the widgets hold their values and raise their events. Nothing is drawn. UIEventListener gets the
 // OnClick and OnPress messages of whoever clicks (the Player or a test); UIInput and UIToggle run their
-// onChange callbacks when their value changes; a tweener moves its value over its duration each frame.
+// onChange callbacks when their value changes; a tweener moves its value over its duration each frame. No
+// glyph is laid out: a click on a label falls on its link when its text has exactly one.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -199,15 +200,27 @@ public class UILabel : UIWidget
     public UIFont bitmapFont { get; set; }
     public string text { get; set; }
 
-    // No glyph is laid out, so no position falls on a character or a link.
+    // No glyph is laid out, so a position falls on a link only when the text has exactly one
+    // [url=...] span: then every position falls on that link's first character.
     public int GetCharacterIndexAtPosition(Vector3 worldPos)
     {
-        return -1;
+        int start = OnlyUrl();
+        return start < 0 ? -1 : text.IndexOf(']', start) + 1;
     }
 
     public string GetUrlAtPosition(Vector3 worldPos)
     {
-        return null;
+        int start = OnlyUrl();
+        return start < 0 ? null : text.Substring(start + 5, text.IndexOf(']', start) - start - 5);
+    }
+
+    // Where the text's one "[url=...]" tag starts, or -1 when it has none or more than one.
+    int OnlyUrl()
+    {
+        int start = text == null ? -1 : text.IndexOf("[url=");
+        if (start < 0 || text.IndexOf("[url=", start + 1) >= 0 || text.IndexOf(']', start) < 0)
+            return -1;
+        return start;
     }
 }
 
