@@ -152,9 +152,12 @@ namespace UnityEngine
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 
+        // As in Unity, an inactive object gets no message.
         bool Receive(string methodName, object value)
         {
             bool received = false;
+            if (!activeInHierarchy)
+                return false;
             foreach (Component c in components_.ToArray())
             {
                 if (c is MonoBehaviour && Engine.Send(c, methodName, value))

@@ -53,20 +53,21 @@ end";
         var logic = new GameObject("Logic");
         logic.SetActive(false);
         logic.AddComponent<Bootstrap>();
-        logic.AddComponent<SDK>();
+        var sdk = logic.AddComponent<SDK>();
         int step = PlayerPrefs.GetInt("Step", 0);
         PlayerPrefs.SetInt("Step", 5);
         try
         {
-            // What the device sends through UnitySendMessage.
-            logic.SendMessage("OnSdkCallback", "{\"type\":\"login\",\"code\":0,\"id\":\"u7\",\"sdkLoginParam\":\"tok\"}");
-            logic.SendMessage("GetSdkStringToken", "s1");
-            logic.SendMessage("GetSdkTwoStr", "s2");
-            logic.SendMessage("ImageHandle", "{\"path\":\"/p.png\",\"func\":\"OnImage\"}");
-            logic.SendMessage("RunLuaFunction", "Ping");
-            logic.SendMessage("OnSdkCallback", "{\"type\":\"logout\",\"code\":0}");
+            // What the device sends through UnitySendMessage, which calls the method of that name. The
+            // object stays inactive so that Bootstrap does not boot the game.
+            sdk.OnSdkCallback("{\"type\":\"login\",\"code\":0,\"id\":\"u7\",\"sdkLoginParam\":\"tok\"}");
+            sdk.GetSdkStringToken("s1");
+            sdk.GetSdkTwoStr("s2");
+            sdk.ImageHandle("{\"path\":\"/p.png\",\"func\":\"OnImage\"}");
+            sdk.RunLuaFunction("Ping");
+            sdk.OnSdkCallback("{\"type\":\"logout\",\"code\":0}");
             Assert.Equal("", GameLuaAPI.Uid);
-            logic.SendMessage("OnIOSLogin", "i9");
+            sdk.OnIOSLogin("i9");
 
             Assert.Equal("LoginOK u7 tok;GetSdkStr s1;GetSdkTwoStr s2;OnImage /p.png;Ping;Logout;UILoginZone.LoginOK i9;",
                 LuaManager.Instance.LuaState_["calls"]);
