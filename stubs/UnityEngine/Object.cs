@@ -74,11 +74,11 @@ namespace UnityEngine
             Dictionary<Object, Object> copies = new Dictionary<Object, Object>();
             GameObject copy = Copy(root, null, copies);
             copy.name = root.name + "(Clone)";
-            foreach (Object o in copies.Values)
+            foreach (KeyValuePair<Object, Object> kv in copies)
             {
-                Component comp = o as Component;
+                Component comp = kv.Value as Component;
                 if (comp != null && !(comp is Transform))
-                    Remap(comp, copies);
+                    Remap((Component)kv.Key, comp, copies);
             }
             Engine.Awaken(copy);
             return (T)copies[original];
@@ -110,14 +110,8 @@ namespace UnityEngine
         }
 
         // Copies the public fields, as Unity copies serialized ones.
-        static void Remap(Component copy, Dictionary<Object, Object> copies)
+        static void Remap(Component original, Component copy, Dictionary<Object, Object> copies)
         {
-            Component original = null;
-            foreach (KeyValuePair<Object, Object> kv in copies)
-            {
-                if (kv.Value == (Object)copy)
-                    original = (Component)kv.Key;
-            }
             foreach (FieldInfo f in copy.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
             {
                 object value = f.GetValue(original);
