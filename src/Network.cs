@@ -164,7 +164,7 @@ public class Network
 		
 		//消息明细
 		//[长度(2字节)][包序(1字节)][ep_src(1字节)][ep_dst(1字节)][sv_type(2字节)][action(2字节)][...数据(n字节)]
-		short length = 1 + 1 + 1 + 2 + 2;//数据长度+固定消息头长度(长度字段之后)
+		short length = 2 + 1 + 1 + 1 + 2 + 2;//数据长度+固定消息头长度
 		if(data != null)
 		{
 			length += (short)data.Length;

@@ -9,7 +9,7 @@ using UnityEngine;
 
 public static class Program
 {
-    // Clicks a button of each message box the loading screen shows.
+    // Clicks that button of each message box the loading screen shows, when the box shows it.
     class Clicker : MonoBehaviour
     {
         public ScreenFitting fitting;
@@ -17,8 +17,9 @@ public static class Program
 
         void Update()
         {
-            if (fitting.msgBoxObj.activeSelf)
-                (button == 1 ? fitting.msgBoxBtn1 : fitting.msgBoxBtn2).SendMessage("OnClick", null);
+            GameObject shown = button == 1 ? fitting.msgBoxBtn1 : fitting.msgBoxBtn2;
+            if (shown.activeInHierarchy)
+                shown.SendMessage("OnClick", null);
         }
     }
 

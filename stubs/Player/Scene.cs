@@ -1,5 +1,6 @@
 // Stand-in for the game's first Unity scene (scenes are not written): its objects built in code, their
 // fields set as the scene would set them before they wake.
+using PathologicalGames;
 using UnityEngine;
 
 public static class Scene
@@ -12,14 +13,23 @@ public static class Scene
         return go;
     }
 
-    // The loading screen (UI root, ScreenFitting) and the inactive logic object it starts (Bootstrap,
-    // FPS, AudioListener).
+    // The main camera, the effects' pools ("fx", "skillfx"), the loading screen (UI root with its camera,
+    // ScreenFitting) and the inactive logic object it starts (Bootstrap, FPS, AudioListener).
     public static ScreenFitting Build()
     {
+        GameObject main = new GameObject("Main Camera");
+        main.tag = "MainCamera";
+        main.AddComponent<Camera>();
+        new GameObject("fx").AddComponent<SpawnPool>();
+        new GameObject("skillfx").AddComponent<SpawnPool>();
+
         GameObject ui = new GameObject("UI Root");
         ui.SetActive(false);
         ScreenFitting fitting = ui.AddComponent<ScreenFitting>();
         fitting.uiRoot = ui.AddComponent<UIRoot>();
+        GameObject camera = Child(ui, "Camera", true);
+        camera.AddComponent<Camera>().orthographic = true;
+        camera.AddComponent<UICamera>();
 
         GameObject logo = Child(ui, "Logo", false);
         GameObject background = Child(ui, "Background", false);

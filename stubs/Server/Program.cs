@@ -1,7 +1,8 @@
 // Stand-in for the game's TCP server, on 127.0.0.1: it reads the client's frames as Network.Send writes them
-// ([length(2)][serial(1)][ep_src(1)][ep_dst(1)][module(2)][action(2)][data], XOR-chained from the third byte
-// on and the last byte XORed with 58), logs each, and answers it with a frame as Network reads them (plain
-// [length(2)][payload]): the same module, action and data, from the server to the client.
+// ([length(2)][serial(1)][ep_src(1)][ep_dst(1)][module(2)][action(2)][data][0(2)], the length counting all that
+// follows it, XOR-chained from the third byte on and the last byte XORed with 58), logs each, and answers it
+// with a frame as Network reads them (plain [length(2)][payload]): the same module, action and data, from the
+// server to the client.
 //   Server <port>
 using System;
 using System.IO;
@@ -47,8 +48,10 @@ public static class Program
                 short module = BitConverter.ToInt16(frame, 5);
                 short action = BitConverter.ToInt16(frame, 7);
                 Console.WriteLine("Server: serial {0} from {1} to {2}, module {3}, action {4}, {5} bytes of data",
-                    frame[2], frame[3], frame[4], module, action, length - 7);
-                byte[] answer = (byte[])frame.Clone();
+                    frame[2], frame[3], frame[4], module, action, length - 9);
+                byte[] answer = new byte[frame.Length - 2];
+                Array.Copy(frame, answer, answer.Length);
+                BitConverter.GetBytes((short)(length - 2)).CopyTo(answer, 0);
                 answer[3] = frame[4];
                 answer[4] = frame[3];
                 stream.Write(answer, 0, answer.Length);

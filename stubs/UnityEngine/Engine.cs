@@ -1,6 +1,6 @@
-// The stand-in's own player loop (not a Unity type): it sends Unity's messages by name, runs coroutines and
-// destroys objects at the end of a frame. An exception in a message or a coroutine is logged and the frame
-// goes on, as in Unity. The Player (stubs/Player) calls Run; a test may call Frame.
+// The stand-in's own player loop (not a Unity type): it sends Unity's messages by name, runs coroutines,
+// destroys objects at the end of a frame and all of them when the player quits. An exception in a message or
+// a coroutine is logged and the frame goes on, as in Unity. The Player (stubs/Player) calls Run; a test may call Frame.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -28,6 +28,13 @@ namespace UnityEngine
                 int wait = (int)((1f / rate - (Time.realtimeSinceStartup - begin)) * 1000);
                 if (wait > 0)
                     Thread.Sleep(wait);
+            }
+            // Quitting: OnApplicationQuit to every behaviour, then every object is destroyed.
+            SendAll("OnApplicationQuit");
+            foreach (GameObject go in objects_.ToArray())
+            {
+                if (go.transform.parent == null)
+                    DestroyNow(go);
             }
         }
 

@@ -123,9 +123,9 @@ public class NetworkTests : IDisposable
         Assert.True(net_.Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, (MSG_MODULEID)0x0102, 0x0304, new byte[] { 1, 2, 3, 0xFF }));
         Assert.True(net_.Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, 7));
 
-        // [length of what follows it][serial][src][dst][module][action][data]
-        Assert.Equal(new byte[] { 11, 0, serial, 0, 1, 0x02, 0x01, 0x04, 0x03, 1, 2, 3, 0xFF }, Wire.Decode(Wire.ReadFrame(server)));
-        Assert.Equal(new byte[] { 7, 0, (byte)(serial + 1), 0, 1, 0, 0, 7, 0 }, Wire.Decode(Wire.ReadFrame(server)));
+        // [length of what follows it][serial][src][dst][module][action][data][0][0]
+        Assert.Equal(new byte[] { 13, 0, serial, 0, 1, 0x02, 0x01, 0x04, 0x03, 1, 2, 3, 0xFF, 0, 0 }, Wire.Decode(Wire.ReadFrame(server)));
+        Assert.Equal(new byte[] { 9, 0, (byte)(serial + 1), 0, 1, 0, 0, 7, 0, 0, 0 }, Wire.Decode(Wire.ReadFrame(server)));
     }
 
     [Fact]
@@ -134,13 +134,13 @@ public class NetworkTests : IDisposable
         Assert.False(net_.Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, 1, new byte[1]));
 
         using Socket server = Wire.Connect(net_, listener_);
-        // 9 header bytes + data: 4001 bytes is refused, 4000 goes out.
-        Assert.False(net_.Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, 1, new byte[3992]));
-        Assert.True(net_.Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, 1, Payload(3991, 1)));
+        // 9 header bytes + data + 2 zero bytes: 4001 bytes is refused, 4000 goes out.
+        Assert.False(net_.Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, 1, new byte[3990]));
+        Assert.True(net_.Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, 1, Payload(3989, 1)));
 
         byte[] frame = Wire.Decode(Wire.ReadFrame(server));
         Assert.Equal(4000, frame.Length);
-        Assert.Equal(Payload(3991, 1), frame[9..]);
+        Assert.Equal(Payload(3989, 1), frame[9..^2]);
     }
 
     [Fact]

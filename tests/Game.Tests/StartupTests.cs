@@ -94,6 +94,9 @@ public class StartupTests : IDisposable
     {
         UnityEngine.Object.Destroy(fitting.logicObj);
         UnityEngine.Object.Destroy(fitting.gameObject);
+        UnityEngine.Object.Destroy(GameObject.FindWithTag("MainCamera"));
+        UnityEngine.Object.Destroy(PathologicalGames.PoolManager.Pools["fx"].gameObject);
+        UnityEngine.Object.Destroy(PathologicalGames.PoolManager.Pools["skillfx"].gameObject);
         Engine.Frame();
     }
 

@@ -32,9 +32,9 @@ public class SyncTests : IDisposable
     T Received<T>(int action)
     {
         byte[] frame = Wire.Decode(Wire.ReadFrame(server_));
-        // [src client][dst server][module AI][action]
+        // [src client][dst server][module AI][action], and after the data two zero bytes
         Assert.Equal(new byte[] { (byte)ENDPOINT.ENDPOINT_GAMECLIENT, (byte)ENDPOINT.ENDPOINT_GAMESERVER, (byte)MSG_MODULEID.MSG_MODULEID_AI, 0, (byte)action, 0 }, frame[3..9]);
-        return Serializer.Deserialize<T>(new MemoryStream(frame, 9, frame.Length - 9));
+        return Serializer.Deserialize<T>(new MemoryStream(frame, 9, frame.Length - 11));
     }
 
     [Fact]
