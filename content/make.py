@@ -1,24 +1,28 @@
 #!/usr/bin/env python3
 """Makes what a run of the game needs from the text in content/: the "lua" bundle (content/lua/*.lua) and
-the "pb" bundle (content/pb/*.xml written as protobuf tables), each a zip archive whose entries are its
-assets, as the engine stand-in reads a bundle; and the hot-update server's folder OUT/server: the bundles
+the "pb" bundle (content/pb/*.xml written as protobuf tables by their contracts in src; a bool is 0 or 1),
+each a zip archive whose entries are its assets, as the engine stand-in reads a bundle; and the hot-update server's folder OUT/server: the bundles
 and version.xml with each file's md5 and size filled in. Usage: make.py OUT"""
 import hashlib
 import io
 import os
+import re
 import struct
 import sys
 import zipfile
 import xml.etree.ElementTree as ET
 
 HERE = os.path.dirname(os.path.abspath(__file__))
+SRC = os.path.join(HERE, "..", "src")
 
-# The protobuf contracts of the tables in content/pb (src/AnimationEventSet.cs): field, number, type.
-TABLES = {
-    "AnimationEventSet": [("modelName", 1, "string"), ("animationName", 2, "string"), ("functionName", 3, "string"),
-                          ("time", 4, "float"), ("floatParameter", 5, "float"), ("intParameter", 6, "int"),
-                          ("stringParameter", 7, "string")],
-}
+
+def contract(name):
+    """The fields of a table's rows as its protobuf-net contract in src declares them: name -> (number, type)."""
+    for path in (os.path.join(SRC, "schemes", name + ".cs"), os.path.join(SRC, name + ".cs")):
+        if os.path.exists(path):
+            text = open(path, encoding="utf-8").read()
+            return {m.group(2): (int(m.group(1)), m.group(3)) for m in
+                    re.finditer(r'ProtoMember\((\d+),[^\]]*Name=@"(\w+)".*?public (\w+) \2\b', text, re.S)}
 
 
 def varint(n):
@@ -41,12 +45,11 @@ def field(number, wire, payload):
 def table(path):
     root = ET.parse(path).getroot()
     data = b""
+    fields = contract(root.tag)
     for item in root:
         message = b""
-        for name, number, kind in TABLES[root.tag]:
-            if name not in item.attrib:
-                continue
-            value = item.attrib[name]
+        for name, value in item.attrib.items():
+            number, kind = fields[name]
             if kind == "string":
                 message += field(number, 2, value.encode("utf-8"))
             elif kind == "float":
