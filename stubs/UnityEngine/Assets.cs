@@ -1,7 +1,8 @@
 // Stand-in for Unity's assets (TextAsset, Texture, Texture2D, AudioClip, Font, Mesh, Material, Shader,
 // RuntimeAnimatorController), Resources and AssetBundle. Art is a blank placeholder named after its asset;
-// a prefab carries the components its text names; a TextAsset holds the file's bytes. Resources.Load reads
-// Application.dataPath/Resources; an AssetBundle is a zip archive whose entries are its assets.
+// a prefab is built from its text (its tag, children, components and their values: see AssetFactory.Prefab);
+// a TextAsset holds the file's bytes. Resources.Load reads Application.dataPath/Resources; an AssetBundle is
+// a zip archive whose entries are its assets.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -133,8 +134,7 @@ namespace UnityEngine
         static readonly string[] text_ = { ".txt", ".bytes", ".lua", ".xml", ".json", ".csv", ".pb" };
 
         // The asset of that type from a file or an entry: its bytes for a TextAsset, else a blank
-        // placeholder; a prefab, or a component of one, is a GameObject outside the scene. A prefab's
-        // text names the components it carries, one full type name a line.
+        // placeholder; a prefab, or a component of one, is a GameObject outside the scene.
         internal static Object Make(Type type, string name, string extension, Func<byte[]> read)
         {
             Object asset;
@@ -150,23 +150,87 @@ namespace UnityEngine
             return type.IsInstanceOfType(asset) ? asset : null;
         }
 
-        static GameObject Prefab(string name, string components)
+        // A prefab's text, a line each: "Full.TypeName" adds that component to the prefab, "path/to/child:
+        // Full.TypeName" to that child (made with the objects on the way; "path:" makes it alone), "tag Name"
+        // or "path: tag Name" sets a tag, and "member = value" sets a public field or property of the component
+        // named above it. Nothing wakes before the prefab is instantiated, so the values are set first.
+        static GameObject Prefab(string name, string text)
         {
             GameObject go = GameObject.Asset(name);
-            foreach (string line in components.Split('\n'))
+            Component component = null;
+            List<Action> sets = new List<Action>();
+            foreach (string line in text.Split('\n'))
             {
-                string typeName = line.Trim();
+                int colon = line.IndexOf(':');
+                int equals = line.IndexOf('=');
+                if (equals >= 0)
+                {
+                    Component c = component;
+                    string member = line.Substring(0, equals).Trim(), value = line.Substring(equals + 1).Trim();
+                    sets.Add(() => Set(go, c, member, value));
+                    continue;
+                }
+                GameObject target = colon < 0 ? go : Child(go.transform, line.Substring(0, colon).Trim()).gameObject;
+                string typeName = line.Substring(colon + 1).Trim();
+                if (typeName.StartsWith("tag "))
+                    target.tag = typeName.Substring(4).Trim();
                 foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
                 {
                     Type t = typeName.Length > 0 ? a.GetType(typeName) : null;
                     if (t != null)
                     {
-                        go.AddComponent(t);
+                        component = target.AddComponent(t);
                         break;
                     }
                 }
             }
+            foreach (Action set in sets)
+                set();
             return go;
+        }
+
+        // The child at that path, made with the objects on the way if it is not there yet.
+        static Transform Child(Transform t, string path)
+        {
+            foreach (string part in path.Split('/'))
+            {
+                Transform next = t.Find(part);
+                if (next == null)
+                {
+                    next = GameObject.Asset(part).transform;
+                    next.parent = t;
+                }
+                t = next;
+            }
+            return t;
+        }
+
+        // A public field or property from its text (a number, a bool, an enum's value, a string): "@path" is the
+        // object at that path in the prefab ("@" the prefab), or the component of the member's type on it; a
+        // name for an asset (such as an Animator's RuntimeAnimatorController) is a blank asset of that name.
+        static void Set(GameObject prefab, Component c, string member, string value)
+        {
+            System.Reflection.FieldInfo f = c.GetType().GetField(member);
+            System.Reflection.PropertyInfo p = c.GetType().GetProperty(member);
+            Type type = f != null ? f.FieldType : p.PropertyType;
+            object v;
+            if (value.StartsWith("@"))
+            {
+                GameObject at = value.Length == 1 ? prefab : Child(prefab.transform, value.Substring(1)).gameObject;
+                v = type.IsInstanceOfType(at) ? at : (object)at.components_.Find(type.IsInstanceOfType);
+            }
+            else if (typeof(Object).IsAssignableFrom(type))
+            {
+                Object asset = (Object)Activator.CreateInstance(type, true);
+                asset.name = value;
+                v = asset;
+            }
+            else
+                v = type.IsEnum ? Enum.Parse(type, value) : Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
+            if (f != null)
+                f.SetValue(c, v);
+            else
+                p.SetValue(c, v, null);
         }
     }
 

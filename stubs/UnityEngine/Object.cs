@@ -109,10 +109,15 @@ namespace UnityEngine
             return copy;
         }
 
-        // Copies the public fields, as Unity copies serialized ones.
+        // Copies the public fields and the auto-properties' values (such as an Animator's controller), as Unity
+        // copies serialized ones.
         static void Remap(Component original, Component copy, Dictionary<Object, Object> copies)
         {
-            foreach (FieldInfo f in copy.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+            List<FieldInfo> fields = new List<FieldInfo>(copy.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public));
+            for (Type t = copy.GetType(); t != typeof(Component); t = t.BaseType)
+                fields.AddRange(Array.FindAll(t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly),
+                    f => f.Name.EndsWith("k__BackingField")));
+            foreach (FieldInfo f in fields)
             {
                 object value = f.GetValue(original);
                 Object o = value as Object;
