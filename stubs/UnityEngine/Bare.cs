@@ -73,10 +73,6 @@ namespace UnityEngine
     {
     }
 
-    public class Physics
-    {
-    }
-
     public sealed class Rigidbody : Component
     {
     }

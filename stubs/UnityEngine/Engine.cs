@@ -1,6 +1,8 @@
 // The stand-in's own player loop (not a Unity type): it sends Unity's messages by name, runs coroutines,
 // destroys objects at the end of a frame and all of them when the player quits. An exception in a message or
 // a coroutine is logged and the frame goes on, as in Unity. The Player (stubs/Player) calls Run; a test may call Frame.
+// The touch sends OnMouseDown and OnMouseUp to the collider Camera.main sees under it, a renderer coming into
+// Camera.main's view gets OnBecameVisible once, and UnitySendMessage hands on a message of the device's Java side.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -15,6 +17,7 @@ namespace UnityEngine
         internal static readonly List<Coroutine> coroutines_ = new List<Coroutine>();
         internal static readonly List<Object> destroy_queue_ = new List<Object>();
         internal static bool quit_;
+        static GameObject mouse_down_;
         internal static Thread main_thread_;
 
         public static void Run()
@@ -43,6 +46,7 @@ namespace UnityEngine
             main_thread_ = Thread.CurrentThread;
             Application.DeliverLogs();
             Time.BeginFrame();
+            Input.BeginFrame();
             foreach (Behaviour b in behaviours_.ToArray())
             {
                 if (b.isActiveAndEnabled && !b.started_)
@@ -51,15 +55,69 @@ namespace UnityEngine
                     Send(b, "Start");
                 }
             }
+            SendMouse();
             SendAll("Update");
             StepCoroutines(false);
             SendAll("LateUpdate");
+            SendVisible();
             SendAll("OnGUI");
             StepCoroutines(true);
             foreach (Object o in destroy_queue_.ToArray())
                 DestroyNow(o);
             destroy_queue_.Clear();
-            Input.EndFrame();
+        }
+
+        // What the device's Java side sends (UnityPlayer.UnitySendMessage): the active object of that name gets
+        // the message as SendMessage gives it.
+        public static void UnitySendMessage(string objectName, string methodName, string message)
+        {
+            foreach (GameObject go in objects_.ToArray())
+            {
+                if (go.name == objectName && go.activeInHierarchy)
+                {
+                    go.SendMessage(methodName, message);
+                    return;
+                }
+            }
+            Debug.LogError("SendMessage: object " + objectName + " not found!");
+        }
+
+        // A press sends OnMouseDown to the object whose collider Camera.main sees under the touch, the release
+        // OnMouseUp to the same object.
+        static void SendMouse()
+        {
+            Camera camera = Camera.main;
+            RaycastHit hit;
+            if (Input.GetMouseButtonDown(0) && camera != null && Physics.Raycast(camera.ScreenPointToRay(Input.mousePosition), out hit, float.PositiveInfinity))
+            {
+                mouse_down_ = hit.collider.gameObject;
+                mouse_down_.SendMessage("OnMouseDown", null, SendMessageOptions.DontRequireReceiver);
+            }
+            if (Input.GetMouseButtonUp(0) && mouse_down_ != null)
+            {
+                mouse_down_.SendMessage("OnMouseUp", null, SendMessageOptions.DontRequireReceiver);
+                mouse_down_ = null;
+            }
+        }
+
+        // A renderer whose place comes onto Camera.main's screen, in front of it, becomes visible once.
+        static void SendVisible()
+        {
+            Camera camera = Camera.main;
+            if (camera == null)
+                return;
+            foreach (GameObject go in objects_.ToArray())
+            {
+                Renderer renderer = go.GetComponent<Renderer>();
+                if (renderer == null || renderer.visible_ || !go.activeInHierarchy)
+                    continue;
+                Vector3 p = camera.WorldToScreenPoint(renderer.bounds.center);
+                if (p.z > 0f && p.x >= 0f && p.x <= Screen.width && p.y >= 0f && p.y <= Screen.height)
+                {
+                    renderer.visible_ = true;
+                    go.SendMessage("OnBecameVisible", null, SendMessageOptions.DontRequireReceiver);
+                }
+            }
         }
 
         static void SendAll(string message)

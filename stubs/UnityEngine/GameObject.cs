@@ -148,7 +148,12 @@ namespace UnityEngine
 
         public void SendMessage(string methodName, object value)
         {
-            if (!Receive(methodName, value))
+            SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
+        }
+
+        public void SendMessage(string methodName, object value, SendMessageOptions options)
+        {
+            if (!Receive(methodName, value) && options == SendMessageOptions.RequireReceiver)
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 

@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.Input, Screen, SystemInfo, KeyCode and LayerMask: the device's input and screen.
-// The Player (or a test) sets the mouse position and releases keys; a key released counts for the frame it
-// was released in.
+// The Player (or a test) moves the touch (the mouse position), presses and releases it and releases keys; what
+// it gives counts for the next frame, as a device's input counts from the frame after it comes.
 using System;
 using System.Collections.Generic;
 
@@ -14,7 +14,9 @@ namespace UnityEngine
 
     public sealed class Input
     {
+        static readonly HashSet<KeyCode> keys_released_ = new HashSet<KeyCode>();
         static readonly HashSet<KeyCode> keys_up_ = new HashSet<KeyCode>();
+        static bool pressed_, released_, down_, up_;
 
         public static Vector3 mousePosition { get; set; }
 
@@ -23,14 +25,41 @@ namespace UnityEngine
             return keys_up_.Contains(key);
         }
 
-        public static void ReleaseKey(KeyCode key)
+        // The touch is mouse button 0.
+        public static bool GetMouseButtonDown(int button)
         {
-            keys_up_.Add(key);
+            return down_;
         }
 
-        internal static void EndFrame()
+        public static bool GetMouseButtonUp(int button)
+        {
+            return up_;
+        }
+
+        public static void ReleaseKey(KeyCode key)
+        {
+            keys_released_.Add(key);
+        }
+
+        public static void PressMouse(Vector3 position)
+        {
+            mousePosition = position;
+            pressed_ = true;
+        }
+
+        public static void ReleaseMouse()
+        {
+            released_ = true;
+        }
+
+        internal static void BeginFrame()
         {
             keys_up_.Clear();
+            keys_up_.UnionWith(keys_released_);
+            keys_released_.Clear();
+            down_ = pressed_;
+            up_ = released_;
+            pressed_ = released_ = false;
         }
     }
 

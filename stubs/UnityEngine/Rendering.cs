@@ -61,6 +61,8 @@ namespace UnityEngine
     public class Renderer : Component
     {
         Material material_;
+        // Sent OnBecameVisible already (Engine.cs).
+        internal bool visible_;
 
         public Material material
         {
