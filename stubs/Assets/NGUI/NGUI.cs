@@ -1,7 +1,7 @@
 // Stand-in for the NGUI interface kit (an asset kit that Unity compiles with the game; its sources are not
-// here): the widgets hold their values and raise their events. Nothing is drawn. UIEventListener gets the
-// OnClick and OnPress messages of whoever clicks (the Player or a test); UIInput and UIToggle run their
-// onChange callbacks when their value changes; a tweener moves its value over its duration each frame. No
+// here): the widgets hold their values and raise their events. Nothing is drawn. UICamera sends the touch's
+// OnPress, OnDrag and OnClick to the object under it, which UIEventListener hands on; UIInput and UIToggle run
+// their onChange callbacks when their value changes; a tweener moves its value over its duration each frame. No
 // glyph is laid out: a click on a label falls on its link when its text has exactly one.
 using System.Collections.Generic;
 using UnityEngine;
@@ -78,6 +78,7 @@ public class UICamera : MonoBehaviour
     public class MouseOrTouch
     {
         public Vector2 pos;
+        public Vector2 delta;
     }
 
     public enum EventType
@@ -92,6 +93,10 @@ public class UICamera : MonoBehaviour
     public static Vector3 lastWorldPosition;
 
     static readonly List<UICamera> list_ = new List<UICamera>();
+    // The touch while it is held, the object it pressed and the frame it was last handled in.
+    static MouseOrTouch touch_;
+    static GameObject pressed_;
+    static int frame_;
 
     public static Camera mainCamera
     {
@@ -106,6 +111,62 @@ public class UICamera : MonoBehaviour
     void OnDestroy()
     {
         list_.Remove(this);
+    }
+
+    // The touch (Input's mouse), once a frame: a press goes to what the rays under it hit, a move drags it, the
+    // release lets it go and clicks it.
+    void Update()
+    {
+        if (frame_ == Time.frameCount)
+            return;
+        frame_ = Time.frameCount;
+        Vector2 pos = new Vector2(Input.mousePosition.x, Input.mousePosition.y);
+        if (Input.GetMouseButtonDown(0))
+        {
+            touch_ = new MouseOrTouch();
+            touch_.pos = pos;
+            currentTouch = touch_;
+            pressed_ = Raycast(Input.mousePosition) ? lastHit.collider.gameObject : null;
+            Notify("OnPress", true);
+        }
+        else if (touch_ != null && (pos.x != touch_.pos.x || pos.y != touch_.pos.y))
+        {
+            touch_.delta = new Vector2(pos.x - touch_.pos.x, pos.y - touch_.pos.y);
+            touch_.pos = pos;
+            currentTouch = touch_;
+            Notify("OnDrag", touch_.delta);
+        }
+        if (Input.GetMouseButtonUp(0) && touch_ != null)
+        {
+            currentTouch = touch_;
+            Notify("OnPress", false);
+            Notify("OnClick", null);
+            touch_ = null;
+        }
+    }
+
+    // The UI cameras' rays first, then the main camera's: the nearest collider the first of them meets.
+    static bool Raycast(Vector3 screenPos)
+    {
+        List<Camera> cameras = new List<Camera>();
+        foreach (UICamera ui in list_)
+            cameras.Add(ui.GetComponent<Camera>());
+        cameras.Add(Camera.main);
+        foreach (Camera camera in cameras)
+        {
+            if (camera != null && camera.isActiveAndEnabled && Physics.Raycast(camera.ScreenPointToRay(screenPos), out lastHit, float.PositiveInfinity))
+            {
+                lastWorldPosition = lastHit.point;
+                return true;
+            }
+        }
+        return false;
+    }
+
+    static void Notify(string message, object arg)
+    {
+        if (pressed_ != null)
+            pressed_.SendMessage(message, arg, SendMessageOptions.DontRequireReceiver);
     }
 }
 
