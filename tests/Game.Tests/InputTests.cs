@@ -51,13 +51,20 @@ function AIModule.OnPick(uid) AIModule.picked = uid end";
         terrain.transform.position = new Vector3(0, 1, 0);
         terrain.AddComponent<MeshCollider>();
         var comp = terrain.AddComponent<TerrainMeshComp>();
+        // The UI camera as the first scene holds it, and the Player's device tapping the screen's centre.
+        var ui = new GameObject("ui camera");
+        ui.AddComponent<Camera>().orthographic = true;
+        ui.AddComponent<UICamera>();
+        var device = new GameObject("device").AddComponent<Device>();
+        device.lines = [$"0 press {Screen.width / 2} {Screen.height / 2}", "0 release"];
         GameObject oldHero = Helper.Hero, oldTerrain = Helper.tTerrainGeometry_;
         Helper.Hero = hero;
         Helper.tTerrainGeometry_ = terrain;
         try
         {
-            Input.mousePosition = new Vector3(Screen.width / 2, Screen.height / 2, 0);
-            terrain.SendMessage("OnClick", null);
+            // The device gives the tap in the first frame; the engine and UICamera take it in the next.
+            Engine.Frame();
+            Engine.Frame();
 
             Near(new Vector3(2, 1, -3), new Vector3((float)(double)Lua("HeroController.click.x"), (float)(double)Lua("HeroController.click.y"), (float)(double)Lua("HeroController.click.z")));
             Assert.NotNull(comp.effect_);
@@ -69,7 +76,7 @@ function AIModule.OnPick(uid) AIModule.picked = uid end";
         {
             Helper.Hero = oldHero;
             Helper.tTerrainGeometry_ = oldTerrain;
-            Destroy(cam, hero, terrain, comp.effect_);
+            Destroy(cam, hero, terrain, comp.effect_, ui, device.gameObject);
         }
     }
 
