@@ -72,6 +72,16 @@ namespace UnityEngine
             return FindGameObjectWithTag(tag);
         }
 
+        public static GameObject Find(string name)
+        {
+            foreach (GameObject go in Engine.objects_)
+            {
+                if (go.activeInHierarchy && go.name == name)
+                    return go;
+            }
+            return null;
+        }
+
         public T AddComponent<T>() where T : Component
         {
             return (T)AddComponent(typeof(T));
@@ -96,6 +106,16 @@ namespace UnityEngine
                 T t = c as T;
                 if (t != null)
                     return t;
+            }
+            return null;
+        }
+
+        public Component GetComponent(Type type)
+        {
+            foreach (Component c in components_)
+            {
+                if (type.IsInstanceOfType(c))
+                    return c;
             }
             return null;
         }

@@ -1,7 +1,7 @@
 // Stand-in for ToLua's LuaState (the ToLua asset kit, which Unity compiles with the game; its sources are not
 // here): a real Lua 5.4 state from KeraLua. The Wrap files register modules, classes and enums in it as Lua
 // tables; a class table is the metatable of the userdata that carry C# objects of its type, and a member not
-// found in a class is looked up in its base class.
+// found in a class is looked up in its base class. typeof(Class) gives the System.Type of a class table.
 // C# functions never raise a Lua error across managed frames: each is wrapped by a Lua function that raises
 // the error that the C# side returned (see Invoke and RUNTIME).
 using System;
@@ -79,6 +79,7 @@ table.insert(package.searchers, 2, function(name)
   if not src then return '\n\tno file ' .. name .. ' in LuaFileUtils' end
   return assert(load(src, '@' .. name))
 end)
+typeof = function(cls) return rawget(cls, '.type') end
 print = function(...)
   local t = table.pack(...)
   for i = 1, t.n do t[i] = tostring(t[i]) end
@@ -331,6 +332,11 @@ return rt";
                 lua_.Unref(LuaRegistry.Index, cls);
             class_ = classes_[t] = lua_.Ref(LuaRegistry.Index);
             bases_[t] = baseType;
+            lua_.Pop(1);
+            lua_.RawGetInteger(LuaRegistry.Index, class_);
+            lua_.PushString(".type");
+            ToLua.Push(lua_.Handle, t);
+            lua_.RawSet(-3);
             lua_.Pop(1);
         }
 

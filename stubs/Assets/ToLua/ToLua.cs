@@ -248,6 +248,11 @@ namespace LuaInterface
             return CheckObject(L, stackPos, type);
         }
 
+        public static Type CheckMonoType(IntPtr L, int stackPos)
+        {
+            return (Type)CheckObject(L, stackPos, typeof(Type));
+        }
+
         public static string CheckString(IntPtr L, int stackPos)
         {
             return (string)CheckObject(L, stackPos, typeof(string));
