@@ -179,7 +179,7 @@ namespace UnityEngine
                     Type t = typeName.Length > 0 ? a.GetType(typeName) : null;
                     if (t != null)
                     {
-                        component = target.AddComponent(t);
+                        component = t == typeof(Transform) ? target.transform : target.AddComponent(t);
                         break;
                     }
                 }
@@ -205,7 +205,13 @@ namespace UnityEngine
             return t;
         }
 
-        // A public field or property from its text (a number, a bool, an enum's value, a string): "@path" is the
+        static float Number(string text)
+        {
+            return float.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        // A public field or property from its text (a number, a bool, an enum's value, a string, a Vector3 as
+        // "x,y,z"; "UnityEngine.Transform" names the object's own transform, to place it): "@path" is the
         // object at that path in the prefab ("@" the prefab), or the component of the member's type on it; a
         // name for an asset (such as an Animator's RuntimeAnimatorController) is a blank asset of that name.
         static void Set(GameObject prefab, Component c, string member, string value)
@@ -224,6 +230,11 @@ namespace UnityEngine
                 Object asset = (Object)Activator.CreateInstance(type, true);
                 asset.name = value;
                 v = asset;
+            }
+            else if (type == typeof(Vector3))
+            {
+                string[] xyz = value.Split(',');
+                v = new Vector3(Number(xyz[0]), Number(xyz[1]), Number(xyz[2]));
             }
             else
                 v = type.IsEnum ? Enum.Parse(type, value) : Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);

@@ -1,5 +1,6 @@
-// Stand-in for Unity's colliders and Physics: no physics engine. A collider's shape is the horizontal plane
-// through its position (a blank mesh has no other), so a ray cast at it meets that plane.
+// Stand-in for Unity's colliders and Physics: no physics engine. A box collider is its box (center and size,
+// one by default, in its object's space); any other collider's shape is the horizontal plane through its
+// position (a blank mesh has no other), so a ray cast at it meets that plane.
 namespace UnityEngine
 {
     public class Physics
@@ -33,7 +34,7 @@ namespace UnityEngine
         public bool enabled { get; set; }
         public bool isTrigger { get; set; }
 
-        public bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
+        public virtual bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
         {
             hitInfo = new RaycastHit();
             if (!enabled || ray.direction.y == 0f)
@@ -50,8 +51,44 @@ namespace UnityEngine
 
     public sealed class BoxCollider : Collider
     {
+        public BoxCollider()
+        {
+            size = Vector3.one;
+        }
+
         public Vector3 center { get; set; }
         public Vector3 size { get; set; }
+
+        // Where the ray, taken into the object's space, first meets the box.
+        public override bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
+        {
+            hitInfo = new RaycastHit();
+            Quaternion inverse = Quaternion.Inverse(transform.rotation);
+            Vector3 scale = transform.lossyScale;
+            Vector3 o = inverse * (ray.origin - transform.position), d = inverse * ray.direction;
+            float[] origin = { o.x / scale.x, o.y / scale.y, o.z / scale.z }, direction = { d.x / scale.x, d.y / scale.y, d.z / scale.z };
+            float[] low = { center.x - size.x / 2, center.y - size.y / 2, center.z - size.z / 2 };
+            float[] high = { center.x + size.x / 2, center.y + size.y / 2, center.z + size.z / 2 };
+            float near = 0f, far = maxDistance;
+            for (int i = 0; i < 3; i++)
+            {
+                if (direction[i] == 0f)
+                {
+                    if (origin[i] < low[i] || origin[i] > high[i])
+                        return false;
+                    continue;
+                }
+                float t1 = (low[i] - origin[i]) / direction[i], t2 = (high[i] - origin[i]) / direction[i];
+                near = System.Math.Max(near, System.Math.Min(t1, t2));
+                far = System.Math.Min(far, System.Math.Max(t1, t2));
+            }
+            if (!enabled || near > far)
+                return false;
+            hitInfo.point = ray.origin + ray.direction * near;
+            hitInfo.distance = near;
+            hitInfo.collider = this;
+            return true;
+        }
     }
 
     public sealed class MeshCollider : Collider

@@ -25,7 +25,7 @@ namespace UnityEngine
             set { local_rotation_ = value; }
         }
 
-        Vector3 lossyScale
+        internal Vector3 lossyScale
         {
             get { return parent_ == null ? localScale : Vector3.Scale(parent_.lossyScale, localScale); }
         }

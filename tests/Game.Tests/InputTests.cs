@@ -96,7 +96,7 @@ function AIModule.OnPick(uid) AIModule.picked = uid end";
         new GameObject("texture_background").transform.SetParent(stick.transform, false);
         var focus = new GameObject("focus");
         focus.transform.SetParent(stick.transform, false);
-        focus.AddComponent<BoxCollider>();
+        focus.AddComponent<BoxCollider>().size = new Vector3(1, 0, 1);
         stick.AddComponent<TouchMove2D>().focus_ = focus.transform;
         try
         {
