@@ -14,12 +14,12 @@ public static class Scene
     }
 
     // The main camera, the effects' pools ("fx", "skillfx"), the loading screen (UI root with its camera,
-    // ScreenFitting) and the inactive logic object it starts (Bootstrap, FPS, AudioListener).
+    // ScreenFitting; the UI camera sees the layer "UI", the main camera the others) and the inactive logic object it starts (Bootstrap, FPS, AudioListener).
     public static ScreenFitting Build()
     {
         GameObject main = new GameObject("Main Camera");
         main.tag = "MainCamera";
-        main.AddComponent<Camera>();
+        main.AddComponent<Camera>().cullingMask = ~(1 << LayerMask.NameToLayer("UI"));
         new GameObject("fx").AddComponent<SpawnPool>();
         new GameObject("skillfx").AddComponent<SpawnPool>();
 
@@ -28,7 +28,9 @@ public static class Scene
         ScreenFitting fitting = ui.AddComponent<ScreenFitting>();
         fitting.uiRoot = ui.AddComponent<UIRoot>();
         GameObject camera = Child(ui, "Camera", true);
-        camera.AddComponent<Camera>().orthographic = true;
+        Camera ui_camera = camera.AddComponent<Camera>();
+        ui_camera.orthographic = true;
+        ui_camera.cullingMask = 1 << LayerMask.NameToLayer("UI");
         camera.AddComponent<UICamera>();
 
         GameObject logo = Child(ui, "Logo", false);

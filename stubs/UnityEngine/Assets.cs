@@ -152,7 +152,7 @@ namespace UnityEngine
 
         // A prefab's text, a line each: "Full.TypeName" adds that component to the prefab, "path/to/child:
         // Full.TypeName" to that child (made with the objects on the way; "path:" makes it alone), "tag Name"
-        // or "path: tag Name" sets a tag, and "member = value" sets a public field or property of the component
+        // or "path: tag Name" sets a tag, "layer Name" or "path: layer Name" a layer, and "member = value" sets a public field or property of the component
         // named above it. Nothing wakes before the prefab is instantiated, so the values are set first.
         static GameObject Prefab(string name, string text)
         {
@@ -174,6 +174,8 @@ namespace UnityEngine
                 string typeName = line.Substring(colon + 1).Trim();
                 if (typeName.StartsWith("tag "))
                     target.tag = typeName.Substring(4).Trim();
+                if (typeName.StartsWith("layer "))
+                    target.layer = LayerMask.NameToLayer(typeName.Substring(6).Trim());
                 foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
                 {
                     Type t = typeName.Length > 0 ? a.GetType(typeName) : null;

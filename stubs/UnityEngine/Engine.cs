@@ -82,13 +82,13 @@ namespace UnityEngine
             Debug.LogError("SendMessage: object " + objectName + " not found!");
         }
 
-        // A press sends OnMouseDown to the object whose collider Camera.main sees under the touch, the release
+        // A press sends OnMouseDown to the object whose collider Camera.main sees (in its layers) under the touch, the release
         // OnMouseUp to the same object.
         static void SendMouse()
         {
             Camera camera = Camera.main;
             RaycastHit hit;
-            if (Input.GetMouseButtonDown(0) && camera != null && Physics.Raycast(camera.ScreenPointToRay(Input.mousePosition), out hit, float.PositiveInfinity))
+            if (Input.GetMouseButtonDown(0) && camera != null && Physics.Raycast(camera.ScreenPointToRay(Input.mousePosition), out hit, float.PositiveInfinity, camera.cullingMask))
             {
                 mouse_down_ = hit.collider.gameObject;
                 mouse_down_.SendMessage("OnMouseDown", null, SendMessageOptions.DontRequireReceiver);

@@ -5,8 +5,13 @@ namespace UnityEngine
 {
     public class Physics
     {
-        // The nearest collider of an active object that the ray meets.
         public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
+        {
+            return Raycast(ray, out hitInfo, maxDistance, -1);
+        }
+
+        // The nearest collider of an active object in the mask's layers that the ray meets.
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask)
         {
             hitInfo = new RaycastHit();
             bool found = false;
@@ -14,7 +19,7 @@ namespace UnityEngine
             {
                 Collider collider = go.GetComponent<Collider>();
                 RaycastHit hit;
-                if (collider != null && go.activeInHierarchy && collider.Raycast(ray, out hit, maxDistance) && (!found || hit.distance < hitInfo.distance))
+                if (collider != null && go.activeInHierarchy && (layerMask & 1 << go.layer) != 0 && collider.Raycast(ray, out hit, maxDistance) && (!found || hit.distance < hitInfo.distance))
                 {
                     hitInfo = hit;
                     found = true;

@@ -9,6 +9,7 @@ namespace UnityEngine
         {
             fieldOfView = 60f;
             orthographicSize = 5f;
+            cullingMask = -1;
         }
 
         public static Camera main

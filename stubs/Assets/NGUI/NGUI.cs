@@ -145,7 +145,7 @@ public class UICamera : MonoBehaviour
         }
     }
 
-    // The UI cameras' rays first, then the main camera's: the nearest collider the first of them meets.
+    // The UI cameras' rays first, then the main camera's: the nearest collider in its layers the first of them meets.
     static bool Raycast(Vector3 screenPos)
     {
         List<Camera> cameras = new List<Camera>();
@@ -154,7 +154,7 @@ public class UICamera : MonoBehaviour
         cameras.Add(Camera.main);
         foreach (Camera camera in cameras)
         {
-            if (camera != null && camera.isActiveAndEnabled && Physics.Raycast(camera.ScreenPointToRay(screenPos), out lastHit, float.PositiveInfinity))
+            if (camera != null && camera.isActiveAndEnabled && Physics.Raycast(camera.ScreenPointToRay(screenPos), out lastHit, float.PositiveInfinity, camera.cullingMask))
             {
                 lastWorldPosition = lastHit.point;
                 return true;
