@@ -1,8 +1,8 @@
 #!/usr/bin/env python3
 """Makes what a run of the game needs from the text in content/: the "lua" bundle (content/lua/*.lua) and
 the "pb" bundle (content/pb/*.xml written as protobuf tables by their contracts in src; a bool is 0 or 1),
-each a zip archive whose entries are its assets, as the engine stand-in reads a bundle; and the hot-update server's folder OUT/server: the bundles
-and version.xml with each file's md5 and size filled in. Usage: make.py OUT"""
+each a zip archive whose entries are its assets, as the engine stand-in reads a bundle; and the hot-update
+server's folder OUT/server: the bundles and version.xml with each file's md5 and size filled in. Usage: make.py OUT"""
 import hashlib
 import io
 import os

@@ -19,7 +19,8 @@ public static class Scene
     {
         GameObject main = new GameObject("Main Camera");
         main.tag = "MainCamera";
-        main.AddComponent<Camera>().cullingMask = ~(1 << LayerMask.NameToLayer("UI"));
+        int ui_mask = 1 << LayerMask.NameToLayer("UI");
+        main.AddComponent<Camera>().cullingMask = ~ui_mask;
         new GameObject("fx").AddComponent<SpawnPool>();
         new GameObject("skillfx").AddComponent<SpawnPool>();
 
@@ -30,7 +31,7 @@ public static class Scene
         GameObject camera = Child(ui, "Camera", true);
         Camera ui_camera = camera.AddComponent<Camera>();
         ui_camera.orthographic = true;
-        ui_camera.cullingMask = 1 << LayerMask.NameToLayer("UI");
+        ui_camera.cullingMask = ui_mask;
         camera.AddComponent<UICamera>();
 
         GameObject logo = Child(ui, "Logo", false);

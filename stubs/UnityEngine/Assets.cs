@@ -225,7 +225,7 @@ namespace UnityEngine
             if (value.StartsWith("@"))
             {
                 GameObject at = value.Length == 1 ? prefab : Child(prefab.transform, value.Substring(1)).gameObject;
-                v = type.IsInstanceOfType(at) ? at : (object)at.components_.Find(type.IsInstanceOfType);
+                v = type.IsInstanceOfType(at) ? at : (object)at.GetComponent(type);
             }
             else if (typeof(Object).IsAssignableFrom(type))
             {

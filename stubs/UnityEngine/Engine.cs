@@ -71,15 +71,11 @@ namespace UnityEngine
         // the message as SendMessage gives it.
         public static void UnitySendMessage(string objectName, string methodName, string message)
         {
-            foreach (GameObject go in objects_.ToArray())
-            {
-                if (go.name == objectName && go.activeInHierarchy)
-                {
-                    go.SendMessage(methodName, message);
-                    return;
-                }
-            }
-            Debug.LogError("SendMessage: object " + objectName + " not found!");
+            GameObject go = GameObject.Find(objectName);
+            if (go != null)
+                go.SendMessage(methodName, message);
+            else
+                Debug.LogError("SendMessage: object " + objectName + " not found!");
         }
 
         // A press sends OnMouseDown to the object whose collider Camera.main sees (in its layers) under the touch, the release

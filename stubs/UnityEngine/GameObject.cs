@@ -101,13 +101,7 @@ namespace UnityEngine
 
         public T GetComponent<T>() where T : class
         {
-            foreach (Component c in components_)
-            {
-                T t = c as T;
-                if (t != null)
-                    return t;
-            }
-            return null;
+            return GetComponent(typeof(T)) as T;
         }
 
         public Component GetComponent(Type type)

@@ -68,6 +68,8 @@ namespace UnityEngine
         public override bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
         {
             hitInfo = new RaycastHit();
+            if (!enabled)
+                return false;
             Quaternion inverse = Quaternion.Inverse(transform.rotation);
             Vector3 scale = transform.lossyScale;
             Vector3 o = inverse * (ray.origin - transform.position), d = inverse * ray.direction;
@@ -87,7 +89,7 @@ namespace UnityEngine
                 near = System.Math.Max(near, System.Math.Min(t1, t2));
                 far = System.Math.Min(far, System.Math.Max(t1, t2));
             }
-            if (!enabled || near > far)
+            if (near > far)
                 return false;
             hitInfo.point = ray.origin + ray.direction * near;
             hitInfo.distance = near;
