@@ -326,9 +326,9 @@ public class AvartarStateManager : MonoBehaviour
         if (commands_.Count > 0)
         {
             AvartarStateSyn ass = commands_.Peek();
-            // The command is dequeued only on success. A rejected command stays at the head and is
-            // retried every frame, blocking the commands behind it.
-            if (GotoState(ass.state_, ass))
+            // The command is dequeued on success, or when this tag has no such state. A command
+            // rejected otherwise stays at the head and is retried every frame.
+            if (GotoState(ass.state_, ass) || !states_.ContainsKey(ass.state_))
             {
                 commands_.Dequeue();
             }
@@ -634,7 +634,7 @@ public class AvartarStateManager : MonoBehaviour
     /// <summary>
     /// This always returns true, even for an unknown skill ID. SkillStyle is cast straight to eAS,
     /// so the skill table must use enum values. An unregistered state is rejected later by
-    /// GotoState and stays in the queue.
+    /// GotoState and dropped from the queue.
     /// </summary>
     public bool ApplySkillID(int id, int level, float orientation, Transform target)
     {

@@ -120,4 +120,32 @@ end"));
             Premier.Instance.animation_events_ = saved;
         }
     }
+
+    [Fact]
+    public void ASyncedSkillWhoseStateTheMonsterLacksIsDroppedSoTheNextOneRuns()
+    {
+        // A skill table of its own: a combo, which a monster has no state for, and a general attack.
+        var centerField = typeof(Premier).GetField("scheme_center_", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        object saved = centerField.GetValue(Premier.Instance);
+        centerField.SetValue(Premier.Instance, new SchemeCenter());
+        HotResManager.Pb_ = Bundles.Make(("Skill.bytes", Bundles.Pb(new Skill { items = {
+            new Skill.Item { ID = 1, SkillStyle = (int)eAS.eAS_Combo1 },
+            new Skill.Item { ID = 2, SkillStyle = (int)eAS.eAS_GeneralAttack } } })));
+        var go = Monster();
+        var asm = go.GetComponent<AvartarStateManager>();
+        try
+        {
+            Assert.True(asm.ApplySkillID(1, 1, 0, null));
+            Assert.True(asm.ApplySkillID(2, 1, 0, null));
+            Engine.Frame();
+            Engine.Frame();
+            Assert.Equal(eAS.eAS_GeneralAttack, asm.current_state_);
+        }
+        finally
+        {
+            Destroy(go);
+            centerField.SetValue(Premier.Instance, saved);
+            HotResManager.Pb_ = null;
+        }
+    }
 }
