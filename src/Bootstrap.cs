@@ -339,10 +339,12 @@ public class Bootstrap : MonoBehaviour
                 TipsRatio(RatioType.ZipFile, nZipCurSize, nZipTotalSize);
                 WWW readfile = new WWW(Path.Combine(HotResManager.WWW_STREAM_ASSET_PATH, HotResManager.DecodeStreamingAssetsFileName(fileInfo.Key + ".zip")));
                 yield return readfile;
+                bool bUnzipOk = false;
                 if (string.IsNullOrEmpty(readfile.error) && readfile.bytes != null)
                 {
                     ZIPWrapper.DecompressFileLZMABytes(readfile.bytes, Path.Combine(Application.persistentDataPath, fileInfo.Key));
                     nZipCurSize += fileInfo.Value;
+                    bUnzipOk = true;
                 }
                 else
                 {
@@ -354,7 +356,7 @@ public class Bootstrap : MonoBehaviour
                     Debug.LogError("LoadVersionUnderStreamingAssets readfile.bytes==null name=" + fileInfo.Key + "  err=" + txt);
                 }
                 readfile.Dispose();
-                if (HotResManager.items_.ContainsKey(fileInfo.Key))
+                if (bUnzipOk && HotResManager.items_.ContainsKey(fileInfo.Key))
                 {
                     HotResManager.Item it1 = HotResManager.items_[fileInfo.Key];
                     it1.zipStatus = HotResManager.eZipStatus.eZipStatus_Finish;
@@ -504,6 +506,10 @@ public class Bootstrap : MonoBehaviour
         if (luafunc_downloadFinish != null)
         {
             luafunc_downloadFinish.Call(1, string.Empty, 0, string.Empty);
+        }
+        if (downloadQueue.Count > 0)
+        {
+            StartCoroutine(DownloadFileQueue());
         }
     }
 

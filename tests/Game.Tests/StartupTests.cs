@@ -144,6 +144,34 @@ public class StartupTests : IDisposable
         }
     }
 
+    [Fact]
+    public void AZipThatStreamingAssetsListsButLacksIsNotSavedAsUnzipped()
+    {
+        var versions = new XmlDocument();
+        versions.Load(Path.Combine(served_, "server", "version.xml"));
+        var zipped = (XmlElement)versions.DocumentElement.SelectSingleNode("file[@name='extra']");
+        zipped.SetAttribute("pack", "0");
+        zipped.SetAttribute("zip", "1");
+        versions.Save(Path.Combine(served_, "server", "version.xml"));
+        string streaming = HotResManager.WWW_STREAM_ASSET_PATH;
+        string list = File.ReadAllText(Path.Combine(streaming, "versiongoogle.xml"));
+        File.WriteAllText(Path.Combine(streaming, "versiongoogle.xml"), "<root><file name=\"extra\" ver=\"1\" /></root>");
+        try
+        {
+            string persistent = Directory.CreateTempSubdirectory().FullName;
+            Stop(Start(persistent));
+
+            var saved = new XmlDocument();
+            saved.Load(Path.Combine(persistent, "versiongoogle.xml"));
+            Assert.NotNull(saved.SelectSingleNode("root/file[@name='lua']"));
+            Assert.Null(saved.SelectSingleNode("root/file[@name='extra'][@zipDone='1']"));
+        }
+        finally
+        {
+            File.WriteAllText(Path.Combine(streaming, "versiongoogle.xml"), list);
+        }
+    }
+
     public void Dispose()
     {
         http_.Stop();
