@@ -31,10 +31,11 @@ public class DynamicShadowComp : MonoBehaviour
         dir.x = Mathf.Sin(alpha_) * Mathf.Cos(beta_);
         dir.z = Mathf.Sin(alpha_) * Mathf.Sin(beta_);
         gameObject.transform.position = heroObj.transform.position + dir * distance_;
+        sc_.transform.position = gameObject.transform.position;
         sc_.transform.LookAt(heroObj.transform.position);
         sc_.fieldOfView = Camera.main.fieldOfView;
         GameObject.FindWithTag("PROJECTOR").transform.position = gameObject.transform.position;
-        GameObject.FindWithTag("PROJECTOR").transform.rotation = gameObject.transform.rotation;
+        GameObject.FindWithTag("PROJECTOR").transform.rotation = sc_.transform.rotation;
         Projector P = GameObject.FindWithTag("PROJECTOR").GetComponent<Projector>();
         P.fieldOfView = sc_.fieldOfView;
 
