@@ -7,7 +7,7 @@ public class HeroSelect : MonoBehaviour
 		AudioSource[] list = gameObject.GetComponents<AudioSource>();
 		for(int i=0;i<list.Length;i++)
 		{
-			if(list[i].clip != null)
+			if(list[i].clip != null && list[i].isPlaying)
 				continue;
 			audio = list[i];
 		}
