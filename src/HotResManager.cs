@@ -238,7 +238,10 @@ public class HotResManager
                 yield return null;
             }
 
-            items_[abname].ab = asyncRequest.assetBundle;
+            if (null != asyncRequest.assetBundle)
+            {
+                items_[abname].ab = asyncRequest.assetBundle;
+            }
         }
     }
     /// <summary>
@@ -352,7 +355,10 @@ public class HotResManager
             yield return null;
         }
 
-        items_[abname].ab = asyncRequest.assetBundle;
+        if (null != asyncRequest.assetBundle)
+        {
+            items_[abname].ab = asyncRequest.assetBundle;
+        }
         if (null != items_[abname].ab)
         {
             if (items_[abname].ab.Contains(fileName))
@@ -1066,7 +1072,7 @@ public class HotResManager
     static IEnumerator AsyncReadImageWWW(string url, string folderName, string fileName, LuaInterface.LuaFunction callback, object param)
     {
         // Yields before reading the cache, so two requests for the same new url can both miss it.
-        // The second Add would then throw.
+        // The later one then shares the texture cached first.
         yield return null;
 
         Texture2D tex = null;
@@ -1130,6 +1136,14 @@ public class HotResManager
                     Debug.LogError("AsyncReadImageWWW tex.LoadImage failed  " + filePath + "  " + url);
                     UnityEngine.GameObject.Destroy(tex);
                     tex = null;
+                }
+                else if (wwwImageCache.ContainsKey(url))
+                {
+                    UnityEngine.GameObject.Destroy(tex);
+                    TexWithRefCount texCount = wwwImageCache[url];
+                    tex = texCount.tex;
+                    ++texCount.refCount;
+                    wwwImageCache[url] = texCount;
                 }
                 else
                 {

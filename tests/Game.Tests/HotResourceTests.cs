@@ -122,9 +122,17 @@ public class HotResourceTests
             Assert.Equal((folder, "b.png", 2.0), (Got(2, 'b'), Got(2, 'c'), Got(2, 'd')));
             Assert.Equal(1, requests);
             Assert.False(File.Exists(Path.Combine(Application.persistentDataPath, "hotDownload", folder, "b.png")));
+
+            // Two requests for a new url in the same frame both miss the cache; both are answered.
+            Assert.True(HotResManager.ReadImageWWW(url + "face.png", folder, "c.png", got, 3));
+            Assert.True(HotResManager.ReadImageWWW(url + "face.png", folder, "d.png", got, 4));
+            Until(() => Got(3, 'a') != null && Got(4, 'a') != null);
+            Assert.Same(Got(3, 'a'), Got(4, 'a'));
         }
         finally
         {
+            HotResManager.ReleaseImageWWW(url + "face.png");
+            HotResManager.ReleaseImageWWW(url + "face.png");
             HotResManager.ReleaseImageWWW(url + "head.png");
             HotResManager.ReleaseImageWWW(url + "head.png");
             HotResManager.CheckReleaseImageWWW();
