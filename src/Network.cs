@@ -93,8 +93,15 @@ public class Network
         }
         else
         {
-            if (Dns.GetHostEntry(IP).AddressList[0].AddressFamily == AddressFamily.InterNetworkV6)
-                tIpType = AddressFamily.InterNetworkV6;
+            try
+            {
+                if (Dns.GetHostEntry(IP).AddressList[0].AddressFamily == AddressFamily.InterNetworkV6)
+                    tIpType = AddressFamily.InterNetworkV6;
+            }
+            catch (SocketException se)
+            {
+                Debug.LogError("NetWork::Connect resolve host msg=" + se.Message);
+            }
         }
 
         client_ = new TcpClient(tIpType);
@@ -116,9 +123,12 @@ public class Network
 
     public void ConnectCallback(IAsyncResult ar)
     {
+        TcpClient client = (TcpClient)ar.AsyncState;
+        if (client != client_)
+            return;
         try
         {
-            client_.EndConnect(ar);
+            client.EndConnect(ar);
 
             network_state_ = NetResult.Success_ConnectedServer;
             Debug.Log("服务器已接受连接请求");
@@ -137,6 +147,9 @@ public class Network
             {
                 eConnectResult_(NetResult.Failed_ConnectServer);
             }
+        }
+        catch (ObjectDisposedException)
+        {
         }
     }
     //lua调用发送消息 实现send方法多参数
@@ -238,6 +251,12 @@ public class Network
                 Debug.LogError("NetWork::Send not connect msg=" + se.Message);
                 return false;
             }
+            catch (IOException ioe)
+            {
+                network_state_ = NetResult.error_connect;
+                Debug.LogError("NetWork::Send not connect msg=" + ioe.Message);
+                return false;
+            }
         }
         else
         {
@@ -269,11 +288,31 @@ public class Network
                 if (client_ != null)
                 {
                     var length = client_.GetStream().Read(recv_buff_, 0, MAX_RECV_LEN);
+                    if (length <= 0)
+                    {
+                        if (receive_thread_ == Thread.CurrentThread)
+                        {
+                            network_state_ = NetResult.error_connect;
+                            Debug.LogError("NetWork::Receive connection closed");
+                        }
+                        return;
+                    }
                     SplitPackage(recv_buff_, length);
                 }
             }
-            catch (SocketException)
+            // Close takes receive_thread_ before it ends the connection, so only a connection lost
+            // under this thread's read is an error.
+            catch (SocketException se) when (receive_thread_ == Thread.CurrentThread)
             {
+                network_state_ = NetResult.error_connect;
+                Debug.LogError("NetWork::Receive not connect msg=" + se.Message);
+                return;
+            }
+            catch (IOException ioe) when (receive_thread_ == Thread.CurrentThread)
+            {
+                network_state_ = NetResult.error_connect;
+                Debug.LogError("NetWork::Receive not connect msg=" + ioe.Message);
+                return;
             }
             catch (Exception)
             {

@@ -246,6 +246,7 @@ public class NetworkTests : IDisposable
             net_.Close();
 
             Assert.True(receive.Join(2000), "the receive thread still runs");
+            Assert.Equal(NetResult.idle_connect, net_.GetNetWorkResult());
             Assert.False(net_.IsConnected());
             Assert.Null(net_.PopPacket());
         }
@@ -255,5 +256,20 @@ public class NetworkTests : IDisposable
         byte[] got = null;
         Wire.Until(() => (got = net_.PopPacket()) != null);
         Assert.Equal(new byte[] { 4, 5, 6 }, got);
+    }
+
+    [Fact]
+    public void AServerThatHangsUpEndsTheReceiveThreadAndTheConnection()
+    {
+        FieldInfo thread_field = typeof(Network).GetField("receive_thread_", BindingFlags.NonPublic | BindingFlags.Instance);
+        Thread receive = null;
+        using (Socket server = Wire.Connect(net_, listener_))
+        {
+            Wire.Until(() => (receive = (Thread)thread_field.GetValue(net_)) != null);
+        }
+
+        Assert.True(receive.Join(2000), "the receive thread still runs");
+        Assert.Equal(NetResult.error_connect, net_.GetNetWorkResult());
+        Assert.False(net_.IsConnected());
     }
 }
