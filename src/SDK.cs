@@ -301,6 +301,13 @@ public class SDK:MonoBehaviour
     public void ScreenShot(string name)
     {
         Application.CaptureScreenshot("Screenshot.png");
+        StartCoroutine(SendScreenShot());
+    }
+
+    private IEnumerator SendScreenShot()
+    {
+        yield return new WaitForEndOfFrame();
+        yield return null;
         AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
         AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
         jo.Call("GetScreenShot", Application.persistentDataPath + "/Screenshot.png");
@@ -375,7 +382,6 @@ public class SDK:MonoBehaviour
 			GameLuaAPI.SdkLoginParam = sess;
 			GameLuaAPI.LoginUserJson = loginResult;
 			Debug.Log("登功:"+GameLuaAPI.Uid +"===sdk:"+sdk );
-			LuaManager.Instance.RunLuaFunction("LoginModule.LoginOK",loginResult);
 
 			//一点接图发送登入检测到游戏服务器
 			WWWForm form = new WWWForm();
@@ -406,6 +412,8 @@ public class SDK:MonoBehaviour
 		if (postData.error != null)
 		{		
 			Debug.Log("Post error:" + postData.error);
+			// The check does not decide the login; a failed one still signs the user in.
+			LuaManager.Instance.RunLuaFunction("LoginModule.LoginOK");
 		}else{		
 			Debug.Log("Post text:" + postData.text);
 		    string rus = postData.text;
