@@ -22,13 +22,13 @@ public class Scene2D : MonoBehaviour
 
     private void Awake()
     {
-        // Integer division drops any remainder, so a scene smaller than one tile gets zero tiles
-        // (128 / 256 = 0).
-        this.number_tiles_x = this.size_scene_x / size_tile_;
-        this.number_tiles_z = size_scene_z_ / size_tile_;
+        // Rounds up so a partial tile at the edge still gets a tile, and a scene smaller than one
+        // tile gets one tile (128 / 256 rounds up to 1).
+        this.number_tiles_x = (this.size_scene_x + size_tile_ - 1) / size_tile_;
+        this.number_tiles_z = (size_scene_z_ + size_tile_ - 1) / size_tile_;
 
-        // One tile covers 256 / 60 ≈ 4.27 meters.
-        float tile_size_in_meters = 256f / pixels_per_meter_;  // 单个切片对应的实际尺寸（单位：米）
+        // With the default tile size, one tile covers 256 / 60 ≈ 4.27 meters.
+        float tile_size_in_meters = (float)size_tile_ / pixels_per_meter_;  // 单个切片对应的实际尺寸（单位：米）
 
 
         // orthographicSize is half the visible height: 0.5 * 600 / 60 = 5 meters.

@@ -52,6 +52,7 @@ public class Map2DTests
         map.SetActive(false);
         Scene2D scene = map.AddComponent<Scene2D>();
         (scene.name_, scene.size_scene_x, scene.size_scene_z_) = ("Town", 768, 512);
+        GameObject small = null;
         try
         {
             Application.dataPath = data;
@@ -85,12 +86,22 @@ public class Map2DTests
             Engine.Frame();
             Texture texture = seen.GetComponent<MeshRenderer>().material.mainTexture;
             Assert.Equal(("1_2", TextureWrapMode.Clamp), (texture.name, texture.wrapMode));
+
+            // A scene of 128 x 128 px, the default, still gets the one tile it takes part of.
+            small = new GameObject("small map");
+            small.SetActive(false);
+            small.AddComponent<Scene2D>();
+            Application.dataPath = data;
+            small.SetActive(true);
+            Assert.Equal(1, small.transform.childCount);
+            Assert.Equal("1_xinshoucun/Tiles/0_0.png", small.transform.GetChild(0).name);
         }
         finally
         {
             Application.dataPath = dataPath;
             GameGlobal.tIs2D_ = false;
             HotResManager.items_.Remove("tiles_town");
+            UnityEngine.Object.Destroy(small);
             UnityEngine.Object.Destroy(map);
             UnityEngine.Object.Destroy(target);
             UnityEngine.Object.Destroy(cameraObject);
