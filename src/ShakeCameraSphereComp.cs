@@ -82,8 +82,10 @@ public class ShakeCameraSphereComp : MonoBehaviour
 
     void OnDespawned()
     {
-        // Despawning from a pool puts the angles back even if the component is never disabled.
-        OnDisable();
+        // Despawning from a pool during a shake puts the angles back even if the component is never
+        // disabled.
+        if (this.enabled)
+            OnDisable();
     }
 
     public void OnDisable()
