@@ -45,6 +45,7 @@ public class TimerManagerComp : MonoBehaviour
         else
         {
             item = new TimerItem();
+            item.life_ = -delay_time;
         }
         item.delay_time_ = delay_time;
         item.interval_ = interval;
