@@ -29,7 +29,7 @@ public class Bootstrap : MonoBehaviour
 
     Dictionary<string, int> items_streamingassets_ = new Dictionary<string, int>();
     Dictionary<string, int> items_persistantdatapath_ = new Dictionary<string, int>();
-    Dictionary<string, int> items_persistantdatapath_ziptype = new Dictionary<string, int>();
+    Dictionary<string, int> items_persistantdatapath_zipdone = new Dictionary<string, int>();
     XmlDocument doc_ = null;
     Dictionary<string, XmlElement> docMap = new Dictionary<string, XmlElement>();
     struct SDownloadFileInfo
@@ -162,7 +162,7 @@ public class Bootstrap : MonoBehaviour
                     {
                         zipDone = Convert.ToInt32(n.GetAttribute("zipDone"));
                     }
-                    items_persistantdatapath_ziptype.Add(fName, zipDone);
+                    items_persistantdatapath_zipdone.Add(fName, zipDone);
                 }
             }
 		}
@@ -266,9 +266,9 @@ public class Bootstrap : MonoBehaviour
                 else
                 {
                     int zipDone = 0;
-                    if (items_persistantdatapath_ziptype.ContainsKey(it.name))
+                    if (items_persistantdatapath_zipdone.ContainsKey(it.name))
                     {
-                        zipDone = items_persistantdatapath_ziptype[it.name];
+                        zipDone = items_persistantdatapath_zipdone[it.name];
                     }
                     if (zipDone == 0)
                     {
