@@ -249,9 +249,9 @@ public class Bootstrap : MonoBehaviour
         List<LastUnzipOrderData> unzipOrderList = new List<LastUnzipOrderData>();
         bool isEmulator = GameLuaAPI.IsAndroidEmulator();
         bool needEmuTip = false;
-        foreach (KeyValuePair<string, HotResManager.Item> var in HotResManager.items_)
+        foreach (KeyValuePair<string, HotResManager.Item> pair in HotResManager.items_)
         {
-            HotResManager.Item it = var.Value;
+            HotResManager.Item it = pair.Value;
             if (!HotResManager.IsUsePack(it.pack))
             {
                 continue;
@@ -390,9 +390,9 @@ public class Bootstrap : MonoBehaviour
             TipsRatio(RatioType.DownloadFile, files_updatedSize, files_totalSize);
         }
         yield return new WaitForSeconds(0.5f);
-        foreach (KeyValuePair<string, HotResManager.Item> var in HotResManager.items_)
+        foreach (KeyValuePair<string, HotResManager.Item> pair in HotResManager.items_)
         {
-            HotResManager.Item it = var.Value;
+            HotResManager.Item it = pair.Value;
             if (it.path == HotResManager.ePath.ePath_None && HotResManager.IsUsePack(it.pack))
             {
                 AddDownloadQueue(it.name);
@@ -1141,9 +1141,9 @@ public class Bootstrap : MonoBehaviour
 			return;
 		}
 
-		foreach (KeyValuePair<string, HotResManager.Item> var in HotResManager.items_)
+		foreach (KeyValuePair<string, HotResManager.Item> pair in HotResManager.items_)
 		{
-			if (var.Value.path == HotResManager.ePath.ePath_None && HotResManager.IsUsePack(var.Value.pack))
+			if (pair.Value.path == HotResManager.ePath.ePath_None && HotResManager.IsUsePack(pair.Value.pack))
 			{
 				return;
 			}
@@ -1392,9 +1392,9 @@ public class Bootstrap : MonoBehaviour
         SDownloadPackInfo data;
         data.nUpdateFile = 0;
         data.nTotalFile = 0;
-        foreach (KeyValuePair<string, HotResManager.Item> var in HotResManager.items_)
+        foreach (KeyValuePair<string, HotResManager.Item> pair in HotResManager.items_)
         {
-            HotResManager.Item it = var.Value;
+            HotResManager.Item it = pair.Value;
             if (it.path == HotResManager.ePath.ePath_None && it.pack == nIndex)
             {
                 data.nTotalFile++;
@@ -1445,9 +1445,9 @@ public class Bootstrap : MonoBehaviour
         {
             return 1;
         }
-        foreach (KeyValuePair<string, HotResManager.Item> var in HotResManager.items_)
+        foreach (KeyValuePair<string, HotResManager.Item> pair in HotResManager.items_)
         {
-            HotResManager.Item it = var.Value;
+            HotResManager.Item it = pair.Value;
             if (it.path == HotResManager.ePath.ePath_None && it.pack == nPack)
             {
                 return 2;
@@ -1468,9 +1468,9 @@ public class Bootstrap : MonoBehaviour
             }
             return size;
         }
-        foreach (KeyValuePair<string, HotResManager.Item> var in HotResManager.items_)
+        foreach (KeyValuePair<string, HotResManager.Item> pair in HotResManager.items_)
         {
-            HotResManager.Item it = var.Value;
+            HotResManager.Item it = pair.Value;
             if (it.pack == nPack)
             {
                 size += it.size;
@@ -1482,9 +1482,9 @@ public class Bootstrap : MonoBehaviour
     public int GetDownloadingPackLeftSize(int nPack)
     {
         int size = 0;
-        foreach (KeyValuePair<string, HotResManager.Item> var in HotResManager.items_)
+        foreach (KeyValuePair<string, HotResManager.Item> pair in HotResManager.items_)
         {
-            HotResManager.Item it = var.Value;
+            HotResManager.Item it = pair.Value;
             if (it.pack == nPack && it.path == HotResManager.ePath.ePath_None)
             {
                 size += it.size;
@@ -1496,9 +1496,9 @@ public class Bootstrap : MonoBehaviour
     public int GetDownloadingPackTotal(int nPack)
     {
         int nTotal = 0;
-        foreach (KeyValuePair<string, HotResManager.Item> var in HotResManager.items_)
+        foreach (KeyValuePair<string, HotResManager.Item> pair in HotResManager.items_)
         {
-            if (var.Value.pack == nPack)
+            if (pair.Value.pack == nPack)
             {
                 nTotal++;
             }
@@ -1509,9 +1509,9 @@ public class Bootstrap : MonoBehaviour
     public int GetDownloadingPackLeft(int nPack)
     {
         int nTotal = 0;
-        foreach (KeyValuePair<string, HotResManager.Item> var in HotResManager.items_)
+        foreach (KeyValuePair<string, HotResManager.Item> pair in HotResManager.items_)
         {
-            if (var.Value.path == HotResManager.ePath.ePath_None && var.Value.pack == nPack)
+            if (pair.Value.path == HotResManager.ePath.ePath_None && pair.Value.pack == nPack)
             {
                 nTotal++;
             }
