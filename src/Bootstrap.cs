@@ -956,7 +956,7 @@ public class Bootstrap : MonoBehaviour
 		HotResManager.Item it = HotResManager.items_[name];
         WWW www = new WWW(url);
         float fLastDownloadTime = Time.unscaledTime;
-        float nLastDownloadProgress = 0;
+        float fLastDownloadProgress = 0;
         int nFakeAddSize = 0;
         int nForceFail = 0;
         while (!www.isDone)
@@ -964,9 +964,9 @@ public class Bootstrap : MonoBehaviour
             if (Time.unscaledTime - fLastDownloadTime > 10)
             {
                 fLastDownloadTime = Time.unscaledTime;
-                if (nLastDownloadProgress != www.progress)
+                if (fLastDownloadProgress != www.progress)
                 {
-                    nLastDownloadProgress = www.progress;
+                    fLastDownloadProgress = www.progress;
                 }
                 else
                 {
