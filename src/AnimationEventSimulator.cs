@@ -49,8 +49,8 @@ public class AnimationEventSimulator : MonoBehaviour
     {
         if (Premier.Instance.animation_events_ == null) return;
 
-        Animator xAn = this.gameObject.GetComponentInChildren<Animator>(true);
-        if (xAn == null || xAn.runtimeAnimatorController == null)
+        Animator animator = this.gameObject.GetComponentInChildren<Animator>(true);
+        if (animator == null || animator.runtimeAnimatorController == null)
         {
             // Start sets this flag, so a missing controller is only printed when SetModel is
             // called from elsewhere.
@@ -61,7 +61,7 @@ public class AnimationEventSimulator : MonoBehaviour
             return;
         }
 
-        string modelName = xAn.runtimeAnimatorController.name;
+        string modelName = animator.runtimeAnimatorController.name;
         // Same controller name means the current event set is kept and its timers are not reset.
         if (curModelName == modelName) return;
 
