@@ -55,10 +55,10 @@ public class LogReporter : MonoBehaviour
     {
         string actorName = string.Empty;
         // A null Lua result leaves the actor name empty rather than failing the report.
-        object name_ = LuaManager.Instance.RunLuaFunction("EntityModule.GetHeroName");
-        if (name_ != null)
+        object heroName = LuaManager.Instance.RunLuaFunction("EntityModule.GetHeroName");
+        if (heroName != null)
         {
-            actorName = (string)name_;
+            actorName = (string)heroName;
         }
 
         // Message, trace and names are URL-escaped because they can hold spaces, ampersands and
