@@ -37,30 +37,30 @@ namespace Common
         /// 字符串进行base64位解码，并返回处理后的字符串
         ///</summary>
         ///<param name="encode">编码类型</param>
-        ///<param name="result">要进行解码的字符串</param>
-        public static string DecodeBase64(System.Text.Encoding encode, string result)
+        ///<param name="source">要进行解码的字符串</param>
+        public static string DecodeBase64(System.Text.Encoding encode, string source)
         {
             string decode = string.Empty;
             try
             {
-                byte[] bytes = Convert.FromBase64String(result);
+                byte[] bytes = Convert.FromBase64String(source);
                 decode = encode.GetString(bytes);
             }
             catch
             {
                 // Input that is not valid Base64 comes back as is, so a caller cannot tell a
                 // failed decode from a result. Under UTF-8, "aGk=" gives "hi".
-                decode = result;
+                decode = source;
             }
             return decode;
         }
         ///<summary>
         /// 字符串(UTF8)进行base64位解码，并返回处理后的字符串
         ///</summary>
-        ///<param name="result">要进行解码的字符串</param>
-        public static string DecodeBase64(string result)
+        ///<param name="source">要进行解码的字符串</param>
+        public static string DecodeBase64(string source)
         {
-            return DecodeBase64(System.Text.Encoding.UTF8, result);
+            return DecodeBase64(System.Text.Encoding.UTF8, source);
         }
     }
 }
