@@ -119,7 +119,7 @@ public class AvartarStateBase
     /// The move order of a skill state: a skill that running stops (StopByRun) gives way to Run,
     /// any other skill refuses the move.
     /// </summary>
-    protected bool OnSetNavDestinaionSkill(ref Vector3 dst)
+    protected bool OnSetNavDestinationSkill(ref Vector3 dst)
     {
         if (!skill_item_.StopByRun)
         {
@@ -287,7 +287,7 @@ public class AngryState : AvartarStateBase
 
     public override bool OnSetNavDestination(Vector3 dst)
     {
-        return OnSetNavDestinaionSkill(ref dst);
+        return OnSetNavDestinationSkill(ref dst);
     }
 
     public override void OnNavArrived()
@@ -442,7 +442,7 @@ public class Combo1State : AvartarStateBase
 
     public override bool OnSetNavDestination(Vector3 dst)
     {
-        return OnSetNavDestinaionSkill(ref dst);
+        return OnSetNavDestinationSkill(ref dst);
     }
 }
 
@@ -496,7 +496,7 @@ public class Combo2State : AvartarStateBase
 
     public override bool OnSetNavDestination(Vector3 dst)
     {
-        return OnSetNavDestinaionSkill(ref dst);
+        return OnSetNavDestinationSkill(ref dst);
     }
 }
 
@@ -558,7 +558,7 @@ public class Combo3State : AvartarStateBase
 
     public override bool OnSetNavDestination(Vector3 dst)
     {
-        return OnSetNavDestinaionSkill(ref dst);
+        return OnSetNavDestinationSkill(ref dst);
     }
 }
 

@@ -36,7 +36,7 @@ public class VocationAttack4State : AvartarStateBase
 
     public override bool OnSetNavDestination(Vector3 dst)
     {
-        return OnSetNavDestinaionSkill(ref dst);
+        return OnSetNavDestinationSkill(ref dst);
     }
     public override void OnNavArrived()
     {
