@@ -122,8 +122,7 @@ public class HeroComp : MonoBehaviour
                 }
                 else
                 {
-                    float y = own.position.y;
-                    targetPosition.y = y;
+                    targetPosition.y = own.position.y;
                 }
             }
 
