@@ -156,8 +156,7 @@ public class FollowEffectComp : MonoBehaviour
             // Only the file name after the last slash is used as the pool key. For example
             // "fx\\skill\\boom" becomes "boom", and a name without a slash is used whole.
             effeName = effeName.Replace(@"\", @"/");
-            string strCut = @"/";
-            int idx = effeName.LastIndexOf(strCut);
+            int idx = effeName.LastIndexOf(@"/");
             string sFileName = effeName.Substring(idx + 1, effeName.Length - idx - 1);
 
             var skillFxPool = PoolManager.Pools["skillfx"];
