@@ -1271,8 +1271,7 @@ public class Bootstrap : MonoBehaviour
     {
         UTF8Encoding utf8 = new UTF8Encoding();
         Byte[] encodedBytes = utf8.GetBytes(unicodeString);
-        String decodedString = utf8.GetString(encodedBytes);
-        return decodedString;
+        return utf8.GetString(encodedBytes);
     }
     
     IEnumerator SendHttpCor(string url, string param)
