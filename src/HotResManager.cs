@@ -430,8 +430,7 @@ public class HotResManager
     }
     public static byte[] ReadPb(string fileName)
     {
-        TextAsset text = Pb_.LoadAsset<TextAsset>(fileName);
-        return text.bytes;
+        return Pb_.LoadAsset<TextAsset>(fileName).bytes;
     }
     #endregion
 
@@ -448,8 +447,7 @@ public class HotResManager
     }
     public static byte[] ReadLua(string fileName)
     {
-        TextAsset text = Lua_.LoadAsset<TextAsset>(fileName);
-        return text.bytes;
+        return Lua_.LoadAsset<TextAsset>(fileName).bytes;
     }
     #endregion
 
@@ -518,8 +516,7 @@ public class HotResManager
                 return null;
             }
         }
-        GameObject obj = item.ab.LoadAsset<GameObject>(filename);
-        return obj;
+        return item.ab.LoadAsset<GameObject>(filename);
     }
     #endregion
 
@@ -582,8 +579,7 @@ public class HotResManager
                 return null;
             }
         }
-        GameObject obj = item.ab.LoadAsset<GameObject>(filename);
-        return obj;
+        return item.ab.LoadAsset<GameObject>(filename);
     }
     #endregion
 
@@ -624,8 +620,7 @@ public class HotResManager
             return null;
         }
         string filename = lowerFileName.Substring(realStart + 1, lowerFileName.Length - realStart - 1);
-        Texture2D obj = item.ab.LoadAsset<Texture2D>(filename);
-        return obj;
+        return item.ab.LoadAsset<Texture2D>(filename);
     }
     #endregion
 
@@ -657,8 +652,7 @@ public class HotResManager
             realStart = idxModelStart;
             idxStart = lowerFileName.Length;
         }
-        string abname = "model_" + lowerFileName.Substring(idxModelStart + 1, idxStart - idxModelStart - 1);
-        return abname;
+        return "model_" + lowerFileName.Substring(idxModelStart + 1, idxStart - idxModelStart - 1);
     }
     public static GameObject ReadModel(string fileName)
     {
@@ -697,8 +691,7 @@ public class HotResManager
             return null;
         }
         string filename = lowerFileName.Substring(realStart + 1, lowerFileName.Length - realStart - 1);
-        GameObject obj = item.ab.LoadAsset<GameObject>(filename);
-        return obj;
+        return item.ab.LoadAsset<GameObject>(filename);
     }
     #endregion
 
@@ -729,8 +722,7 @@ public class HotResManager
         {
             return null;
         }
-        AudioClip obj = item.ab.LoadAsset<AudioClip>(lowerFileName);
-        return obj;
+        return item.ab.LoadAsset<AudioClip>(lowerFileName);
     }
     #endregion
 
@@ -970,8 +962,7 @@ public class HotResManager
         {
             return null;
         }
-        GameObject obj = item.ab.LoadAsset<GameObject>(lowerFileName);
-        return obj;
+        return item.ab.LoadAsset<GameObject>(lowerFileName);
     }
     #endregion
 
@@ -989,8 +980,7 @@ public class HotResManager
         {
             lowerFileName += ".unity";
         }
-        string abname = "scene_" + lowerFileName;
-        return abname;
+        return "scene_" + lowerFileName;
     }
     /// <summary>
     /// Only loads the scene bundle and keeps it on the item, so the scene can then be opened by
@@ -1052,8 +1042,7 @@ public class HotResManager
         }
         idxStart = lowerFileName.LastIndexOf('/');
         string filename = lowerFileName.Substring(idxStart + 1, lowerFileName.Length - idxStart - 1);
-        Texture2D obj = item.ab.LoadAsset<Texture2D>(filename);
-        return obj;
+        return item.ab.LoadAsset<Texture2D>(filename);
     }
     #endregion
 
@@ -1130,8 +1119,7 @@ public class HotResManager
             if (bs != null)
             {
                 tex = new Texture2D(1, 1);
-                bool bSucc = tex.LoadImage(bs);
-                if (!bSucc)
+                if (!tex.LoadImage(bs))
                 {
                     Debug.LogError("AsyncReadImageWWW tex.LoadImage failed  " + filePath + "  " + url);
                     UnityEngine.GameObject.Destroy(tex);
