@@ -691,10 +691,7 @@ public class EscortRunState : AvartarStateBase
 
     public override bool OnSetNavDestination(Vector3 dst)
     {
-        NavMeshAgent agent;
-        agent = gameObject.GetComponent<NavMeshAgent>();
-
-        agent.SetDestination(dst);
+        gameObject.GetComponent<NavMeshAgent>().SetDestination(dst);
 
         return true;
     }
@@ -735,10 +732,7 @@ public class EscortStandState : AvartarStateBase
 
     public override bool OnSetNavDestination(Vector3 dst)
     {
-        NavMeshAgent agent;
-        agent = gameObject.GetComponent<NavMeshAgent>();
-
-        agent.SetDestination(dst);
+        gameObject.GetComponent<NavMeshAgent>().SetDestination(dst);
 
         m_asm.GotoState(eAS.eAS_EscortRun);
 
