@@ -902,8 +902,7 @@ public class HorseRunState : AvartarStateBase
                 audio.spread = 360;
                 audio.loop = true;
 
-                //the sound must be matched up with my_position. 
-                //SEE: bug769 [新字效音]-[战斗]-角色骑马奔跑音频与角色脚步不匹配
+                // The ride sound must stay in step with the rider's footsteps.
                 audio.playOnAwake = false;
 
                 audio.Play();
