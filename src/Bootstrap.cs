@@ -990,7 +990,7 @@ public class Bootstrap : MonoBehaviour
 			yield return null;
 		}
 
-        int nDownloadResult = 0;    //0成功 1失败
+        int nDownloadResult = 0;    //0成功 1下载失败 2md5不符 1000已重新排队
         string md5 = string.Empty;
         if (nForceFail > 0 || !string.IsNullOrEmpty(www.error))
         {
