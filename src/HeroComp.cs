@@ -12,7 +12,7 @@ public class HeroComp : MonoBehaviour
     public int arrowType = 0;
     //箭头GameObject
     public GameObject arrowObj;
-    //箭头GameObject
+    //箭头指向的目标GameObject
     public GameObject arrowTarget;
     //目标点
     public Vector3 targetPos;
