@@ -131,14 +131,14 @@ namespace UnityEngine
 
     internal static class AssetFactory
     {
-        static readonly string[] text_ = { ".txt", ".bytes", ".lua", ".xml", ".json", ".csv", ".pb" };
+        static readonly string[] text_extensions_ = { ".txt", ".bytes", ".lua", ".xml", ".json", ".csv", ".pb" };
 
         // The asset of that type from a file or an entry: its bytes for a TextAsset, else a blank
         // placeholder; a prefab, or a component of one, is a GameObject outside the scene.
         internal static Object Make(Type type, string name, string extension, Func<byte[]> read)
         {
             Object asset;
-            if (type == typeof(TextAsset) || Array.IndexOf(text_, extension.ToLower()) >= 0 && type.IsAssignableFrom(typeof(TextAsset)))
+            if (type == typeof(TextAsset) || Array.IndexOf(text_extensions_, extension.ToLower()) >= 0 && type.IsAssignableFrom(typeof(TextAsset)))
                 asset = new TextAsset { bytes = read() };
             else if (type == typeof(Object) || type == typeof(GameObject))
                 asset = Prefab(name, extension.ToLower() == ".prefab" ? Encoding.UTF8.GetString(read()) : "");
