@@ -111,8 +111,8 @@ public class EntityTests
         var projector = new GameObject("projector") { tag = "PROJECTOR" };
         projector.AddComponent<Projector>();
         var shadowCam = new GameObject("shadow camera") { tag = "ShadowCamera" };
-        var dynamic = shadowCam.AddComponent<DynamicShadowComp>();
-        dynamic.sc_ = shadowCam.AddComponent<Camera>();
+        var dynamicShadow = shadowCam.AddComponent<DynamicShadowComp>();
+        dynamicShadow.sc_ = shadowCam.AddComponent<Camera>();
         var blob = new GameObject("shadow");
         blob.AddComponent<Shadow>().master_ = hero;
         try
@@ -124,7 +124,7 @@ public class EntityTests
             Assert.Equal(new Vector3(10, 0.5f, 5), blob.transform.position);
             Vector3 p = projector.transform.position;
             Assert.Equal(shadowCam.transform.position, p);
-            Assert.Equal(dynamic.distance_, Vector3.Distance(p, hero.transform.position), 3);
+            Assert.Equal(dynamicShadow.distance_, Vector3.Distance(p, hero.transform.position), 3);
             Assert.True(Vector3.Distance(projector.transform.forward, (hero.transform.position - p).normalized) < 1e-3f);
             Assert.Equal(45f, projector.GetComponent<Projector>().fieldOfView);
         }
