@@ -22,16 +22,16 @@ public class TablesTests
             var creatures = new CreatureScheme();
             monsters.Load();
             creatures.Load();
-            var schemes = new SchemeCenter();
+            var center = new SchemeCenter();
 
             Assert.Equal("bear", monsters.GetItem(7).Name);
             Assert.Equal("mage", creatures.GetItem(9).Name);
-            Assert.Equal("fire", schemes.GetSkillScheme().GetItem(101).Name);
-            Assert.Equal(101, schemes.GetSkillVocationScheme().GetItem(2).Combo1);
+            Assert.Equal("fire", center.GetSkillScheme().GetItem(101).Name);
+            Assert.Equal(101, center.GetSkillVocationScheme().GetItem(2).Combo1);
             Assert.Null(monsters.GetItem(2));
             Assert.Null(creatures.GetItem(7));
-            Assert.Null(schemes.GetSkillScheme().GetItem(1));
-            Assert.Null(schemes.GetSkillVocationScheme().GetItem(100));
+            Assert.Null(center.GetSkillScheme().GetItem(1));
+            Assert.Null(center.GetSkillVocationScheme().GetItem(100));
         }
         finally
         {
