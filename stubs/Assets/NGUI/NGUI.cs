@@ -56,8 +56,7 @@ public class UIEventListener : MonoBehaviour
 
     public static UIEventListener Get(GameObject go)
     {
-        UIEventListener listener = go.GetComponent<UIEventListener>();
-        return listener ?? go.AddComponent<UIEventListener>();
+        return go.GetComponent<UIEventListener>() ?? go.AddComponent<UIEventListener>();
     }
 
     void OnClick()
