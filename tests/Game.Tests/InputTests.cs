@@ -20,7 +20,8 @@ function AIModule.OnPick(uid) AIModule.picked = uid end";
     // Equal as Unity compares vectors (within float rounding).
     static void Near(Vector3 expected, Vector3 actual) => Assert.True(expected == actual, $"{actual.x}, {actual.y}, {actual.z}");
 
-    // The game's camera, looking down from (2, 10, -3) (a tap at the screen's centre meets the ground below it).
+    // The game's camera at (2, 10, -3), turned by the given rotation (Euler(90, 0, 0) looks straight down,
+    // so a tap at the screen's centre meets the ground below it).
     static GameObject MainCamera(Quaternion rotation)
     {
         var cam = new GameObject("camera") { tag = "MainCamera" };
