@@ -5,11 +5,6 @@ namespace UnityEngine
 {
     public class Physics
     {
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
-        {
-            return Raycast(ray, out hitInfo, maxDistance, -1);
-        }
-
         // The nearest collider of an active object in the mask's layers that the ray meets.
         public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask)
         {
