@@ -25,12 +25,6 @@ namespace UnityEngine
             }
         }
 
-        public string tag
-        {
-            get { return gameObject_.tag; }
-            set { gameObject_.tag = value; }
-        }
-
         public T GetComponent<T>() where T : class
         {
             return gameObject_.GetComponent<T>();
