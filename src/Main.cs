@@ -6,7 +6,7 @@ using pb = global::ProtoBuf;
 
 public class Main : MonoBehaviour
 {
-    private float invertal_ = 0f;
+    private float interval_ = 0f;
     private long sync_local_time_ = 0L;
     private int warning_ = 0;
     public UIFont baseFont;
@@ -73,16 +73,16 @@ public class Main : MonoBehaviour
 
     void Update()
     {
-        invertal_ += Time.deltaTime;
+        interval_ += Time.deltaTime;
         // Every 3 s of frame time is compared with wall-clock time, at 10,000,000 ticks per
         // second. For example, 3 s of frame time over 2 s of wall time gives 1.5, which is not
         // over the limit.
-        if (invertal_ >= 3f)
+        if (interval_ >= 3f)
         {
             float delta_time = (DateTime.Now.Ticks - sync_local_time_) / 10000000L;
-            float speed = invertal_ / delta_time;
+            float speed = interval_ / delta_time;
             sync_local_time_ = DateTime.Now.Ticks;
-            invertal_ = 0f;
+            interval_ = 0f;
 
             // Only three checks in a row above 1.5 mark the player, and one normal check resets
             // the count.
