@@ -59,13 +59,13 @@ public class SynComp : MonoBehaviour
     }
     public void SyncAttack(int skillID, string targetUID)
     {
-        ulong team_id = 0;
-        // A target id that does not parse as an unsigned number leaves team_id at 0 instead of
+        ulong target_uid = 0;
+        // A target id that does not parse as an unsigned number leaves target_uid at 0 instead of
         // throwing.
-        ulong.TryParse(targetUID, out team_id);
+        ulong.TryParse(targetUID, out target_uid);
         var p = new AIMessage.CS_AI_ATTACK();
         p.Id = skillID;
-        p.targetUID = team_id;
+        p.targetUID = target_uid;
         // Facing is the transform's yaw in degrees, 0 to 360, taken when the attack is sent.
         p.Orientation = gameObject.transform.eulerAngles.y;
         using (var m = new MemoryStream())
