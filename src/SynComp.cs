@@ -20,7 +20,7 @@ public class SynComp : MonoBehaviour
         using (var m = new MemoryStream())
         {
             Serializer.Serialize<AIMessage.CS_AI_RUN>(m, p);
-            Premier.Instance.GetNetwork().Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, 1, m.ToArray());
+            Premier.Instance.GetNetwork().Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, (int)MSG_AI_ACTIONID.MSG_AI_RUN, m.ToArray());
         }
     }
 
@@ -37,7 +37,7 @@ public class SynComp : MonoBehaviour
         using (var m = new MemoryStream())
         {
             Serializer.Serialize<AIMessage.CS_AI_POSITION>(m, p);
-            Premier.Instance.GetNetwork().Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, 7, m.ToArray());
+            Premier.Instance.GetNetwork().Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, (int)MSG_AI_ACTIONID.MSG_AI_POSITION, m.ToArray());
         }
     }
 
@@ -54,7 +54,7 @@ public class SynComp : MonoBehaviour
         using (var m = new MemoryStream())
         {
             Serializer.Serialize<AIMessage.CS_AI_TURNFACE>(m, p);
-            Premier.Instance.GetNetwork().Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, 3, m.ToArray());
+            Premier.Instance.GetNetwork().Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, (int)MSG_AI_ACTIONID.MSG_AI_TURNFACE, m.ToArray());
         }
     }
     public void SyncAttack(int skillID, string targetUID)
@@ -71,7 +71,7 @@ public class SynComp : MonoBehaviour
         using (var m = new MemoryStream())
         {
             Serializer.Serialize<AIMessage.CS_AI_ATTACK>(m, p);
-            Premier.Instance.GetNetwork().Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, 2, m.ToArray());
+            Premier.Instance.GetNetwork().Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, (int)MSG_AI_ACTIONID.MSG_AI_ATTACK, m.ToArray());
         }
     }
     public void SyncAttackPos(int skillID, float fPosX, float fPosY, float fPosZ)
@@ -85,7 +85,7 @@ public class SynComp : MonoBehaviour
         using (var m = new MemoryStream())
         {
             Serializer.Serialize<AIMessage.CS_AI_ATTACK_POS>(m, p);
-            Premier.Instance.GetNetwork().Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, 11, m.ToArray());
+            Premier.Instance.GetNetwork().Send(ENDPOINT.ENDPOINT_GAMECLIENT, ENDPOINT.ENDPOINT_GAMESERVER, MSG_MODULEID.MSG_MODULEID_AI, (int)MSG_AI_ACTIONID.MSG_AI_ATTACK_POS, m.ToArray());
         }
     }
 }
