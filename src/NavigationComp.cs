@@ -115,7 +115,7 @@ public class NavigationComp : MonoBehaviour
     }
 
     //计算在NavMesh上合法的坐标
-    static int m_navLayer = 0;
+    static int m_navAreaMask = 0;
     /// <summary>
     /// Casts down from 1000 units above the point onto the terrain mesh, then snaps to the nearest
     /// Walkable NavMesh spot within 10 units. If the ray misses, the original point is sampled.
@@ -129,9 +129,9 @@ public class NavigationComp : MonoBehaviour
         }
         // The area mask is built once and shared. If "Walkable" is area 0, the mask is 1 and is
         // still cached.
-        if(m_navLayer == 0)
+        if(m_navAreaMask == 0)
         {
-            m_navLayer = (1 << NavMesh.GetAreaFromName("Walkable"));
+            m_navAreaMask = (1 << NavMesh.GetAreaFromName("Walkable"));
         }
 
         Vector3 hitPoint = curPos;
@@ -146,7 +146,7 @@ public class NavigationComp : MonoBehaviour
         }
 
         NavMeshHit hit;
-        if (!NavMesh.SamplePosition(hitPoint, out hit, 10.0f, m_navLayer))
+        if (!NavMesh.SamplePosition(hitPoint, out hit, 10.0f, m_navAreaMask))
         {
             Debug.LogError("AdjustPosition failed " + hitPoint);
             result = Vector3.zero;
