@@ -344,10 +344,10 @@ public class NavigationComp : MonoBehaviour
                         if (target)
                         {
                             Vector3 curPos = this.transform.position;
-                            Vector3 hold_with = target.position;
-                            Vector3 other_with_own = hold_with - curPos;
-                            Vector3 own_forword = this.transform.forward;
-                            float angle = Vector3.Angle(other_with_own, own_forword);
+                            Vector3 target_pos = target.position;
+                            Vector3 other_with_own = target_pos - curPos;
+                            Vector3 own_forward = this.transform.forward;
+                            float angle = Vector3.Angle(other_with_own, own_forward);
                             bool bReset = false;
                             if (angle > 90)
                             {
