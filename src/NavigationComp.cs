@@ -469,10 +469,10 @@ public class NavigationComp : MonoBehaviour
                 m_scaleSpeed = 1.0f;
                 m_isScaling = false;
             }
-            LuaDataComp uid = GetComponent<LuaDataComp>();
-            if (uid)
+            LuaDataComp luaData = GetComponent<LuaDataComp>();
+            if (luaData)
             {
-                LuaManager.Instance.RunLuaFunction("ModelUILC_OnModelUpdateScale", uid.UID);
+                LuaManager.Instance.RunLuaFunction("ModelUILC_OnModelUpdateScale", luaData.UID);
             }
         }
     }
@@ -615,10 +615,10 @@ public class NavigationComp : MonoBehaviour
             m_scaleValue *= fScaleRate;
             this.transform.localScale = new Vector3(m_scaleValue, m_scaleValue, m_scaleValue);
             m_isScaling = false;
-            LuaDataComp uid = GetComponent<LuaDataComp>();
-            if (uid)
+            LuaDataComp luaData = GetComponent<LuaDataComp>();
+            if (luaData)
             {
-                LuaManager.Instance.RunLuaFunction("ModelUILC_OnModelUpdateScale", uid.UID);
+                LuaManager.Instance.RunLuaFunction("ModelUILC_OnModelUpdateScale", luaData.UID);
             }
             return;
         }
