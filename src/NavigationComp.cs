@@ -387,7 +387,7 @@ public class NavigationComp : MonoBehaviour
             }
         }
 
-        bool bRotating = false;
+        bool bInActionState = false;
         if (m_fsm)
         {
             if (m_fsm.current_state_ != eAS.eAS_Stand && m_fsm.current_state_ != eAS.eAS_Run
@@ -395,13 +395,13 @@ public class NavigationComp : MonoBehaviour
                 && m_fsm.current_state_ != eAS.eAS_EscortStand && m_fsm.current_state_ != eAS.eAS_EscortRun
                 && m_fsm.current_state_ != eAS.eAS_Idle)
             {
-                bRotating = true;
+                bInActionState = true;
             }
         }
 
-        // Forced turns ignore the animation state. Normal turns are not applied while standing,
-        // running or idle, the states in which the agent already turns the body itself.
-        if ((m_isRotating && !bRotating) || bForceRotate)
+        // Forced turns ignore the animation state. Normal turns are applied only while standing,
+        // running or idle.
+        if ((m_isRotating && !bInActionState) || bForceRotate)
         {
             Transform tran_self = this.gameObject.transform;
             Transform tran_other = m_rotate_target.transform;
