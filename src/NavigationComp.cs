@@ -373,8 +373,7 @@ public class NavigationComp : MonoBehaviour
                             if(bReset)
                             {
                                 other_with_own.y = 0;
-                                Quaternion rotation = Quaternion.LookRotation(other_with_own);
-                                this.transform.rotation = rotation;
+                                this.transform.rotation = Quaternion.LookRotation(other_with_own);
                             }
                         }
                     }
