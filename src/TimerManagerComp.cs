@@ -27,7 +27,7 @@ public class TimerManagerComp : MonoBehaviour
     {
         // Only the position-sync timer has a callback; adding any other timer makes Update throw
         // when it fires.
-        callbacks_[eTimer.eTimer_SynPosition] = OnTimerSynPostion;
+        callbacks_[eTimer.eTimer_SynPosition] = OnTimerSynPosition;
     }
 
     ///<summary>
@@ -127,7 +127,7 @@ public class TimerManagerComp : MonoBehaviour
     ///<summary>
     /// 同步位置信息
     /// </summary>
-    private void OnTimerSynPostion()
+    private void OnTimerSynPosition()
     {
         Vector3 v = gameObject.transform.position;
         // Sends only when the character has moved since the last send, so a standing character
