@@ -54,11 +54,9 @@ public class TimerManagerComp : MonoBehaviour
 
     public void PauseTimer(eTimer e)
     {
-        TimerItem item = null;
         if (timers_.ContainsKey(e))
         {
-            item = timers_[e];
-            item.pause_ = true;
+            timers_[e].pause_ = true;
         }
     }
 
