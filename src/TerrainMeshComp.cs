@@ -27,9 +27,9 @@ public class TerrainMeshComp : MonoBehaviour
         }
         // Stops the previous hide countdown so each click shows the marker for a full 5 seconds.
         StopAllCoroutines();
-        StartCoroutine(WaitAndDispear());
+        StartCoroutine(WaitAndDisappear());
 	}
-    private IEnumerator WaitAndDispear()
+    private IEnumerator WaitAndDisappear()
     {
         yield return new WaitForSeconds(5.0f);
         if (effect_ != null)
