@@ -29,13 +29,13 @@ public class Tile : MonoBehaviour
     void OnBecameVisible()
     {
         //  tile的名字就是贴图所在的位置  tile Texture/对应的地方都是贴图的地址啊
-        StartCoroutine(coroutine());
+        StartCoroutine(LoadTexture());
     }
 
     /// <summary>
     /// This waits one frame so the load runs outside the visibility callback.
     /// </summary>
-    IEnumerator coroutine()
+    IEnumerator LoadTexture()
     {
 
         yield return null;
