@@ -18,12 +18,8 @@ public class Tile : MonoBehaviour
     //  加载的函数
     public static Texture2D LoadPNG(string filePath)
     {
-        Texture2D tex = null;
         // Returns null when no asset exists at this path.
-        tex = Resources.Load<Texture2D>(filePath);
-
-
-        return tex;
+        return Resources.Load<Texture2D>(filePath);
     }
 
     void OnBecameVisible()
