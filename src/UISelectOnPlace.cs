@@ -80,10 +80,10 @@ public class UISelectOnPlace : MonoBehaviour
         Vector3 ScreenCenterPos = (ScreenMaxPos + ScreenMinPos) / 2 - new Vector3(Screen.width / 2, Screen.height / 2, 0);
         ScreenCenterPos = ScreenCenterPos * root.pixelSizeAdjustment;
 
-        Vector3 ScreenPos = ScreenMaxPos - ScreenMinPos;
-        ScreenPos = ScreenPos * root.pixelSizeAdjustment;
+        Vector3 ScreenSize = ScreenMaxPos - ScreenMinPos;
+        ScreenSize = ScreenSize * root.pixelSizeAdjustment;
         select_sprite_.transform.localPosition = ScreenCenterPos;
         // Abs is needed because the projected max corner can land left of or below the min corner.
-        select_sprite_.SetDimensions((int)Mathf.Abs(ScreenPos.x), (int)Mathf.Abs(ScreenPos.y));
+        select_sprite_.SetDimensions((int)Mathf.Abs(ScreenSize.x), (int)Mathf.Abs(ScreenSize.y));
     }
 }
