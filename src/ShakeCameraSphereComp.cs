@@ -28,11 +28,11 @@ public class ShakeCameraSphereComp : MonoBehaviour
         Camera mainCamera = Camera.main;
         if (mainCamera != null)
         {
-            CameraController mCCamera = Camera.main.GetComponent<CameraController>();
-            if (mCCamera)
+            CameraController cameraController = Camera.main.GetComponent<CameraController>();
+            if (cameraController)
             {
-                alpha_ = mCCamera.alpha_;
-                beta_ = mCCamera.beta_;
+                alpha_ = cameraController.alpha_;
+                beta_ = cameraController.beta_;
             }
         }
         current_ = range_;
@@ -60,15 +60,15 @@ public class ShakeCameraSphereComp : MonoBehaviour
             Camera mainCamera = Camera.main;
             if (mainCamera != null)
             {
-                CameraController mCCamera = Camera.main.GetComponent<CameraController>();
-                if (mCCamera)
+                CameraController cameraController = Camera.main.GetComponent<CameraController>();
+                if (cameraController)
                 {
                     current_ = Mathf.SmoothDamp(current_, 0, ref speed_, time_);
                     // Each offset is taken around the saved angles, not added to the last frame,
                     // so the camera does not drift.
                     rand_ = Random.insideUnitCircle * current_;
-                    mCCamera.alpha_ = alpha_ + rand_.x;
-                    mCCamera.beta_ = beta_ + rand_.y;
+                    cameraController.alpha_ = alpha_ + rand_.x;
+                    cameraController.beta_ = beta_ + rand_.y;
                 }
             }
         }
@@ -93,12 +93,12 @@ public class ShakeCameraSphereComp : MonoBehaviour
         Camera mainCamera = Camera.main;
         if (mainCamera != null)
         {
-            CameraController mCCamera = Camera.main.GetComponent<CameraController>();
-            if (mCCamera)
+            CameraController cameraController = Camera.main.GetComponent<CameraController>();
+            if (cameraController)
             {
                 //恢复摄像机角度
-                mCCamera.alpha_ = alpha_;
-                mCCamera.beta_ = beta_;
+                cameraController.alpha_ = alpha_;
+                cameraController.beta_ = beta_;
             }
         }
         //复位
