@@ -12,15 +12,15 @@ public class ShaderColorChange : MonoBehaviour {
         ChangeColor_(mColor);
     }
 
-	private void ChangeColor_(Color values)
+	private void ChangeColor_(Color color)
 	{
-		SkinnedMeshRenderer[] arrays = gameObject.GetComponentsInChildren<SkinnedMeshRenderer>(true);
-		foreach( SkinnedMeshRenderer mesh in arrays )
+		SkinnedMeshRenderer[] renderers = gameObject.GetComponentsInChildren<SkinnedMeshRenderer>(true);
+		foreach( SkinnedMeshRenderer mesh in renderers )
 		{
 			Material objMaterial = mesh.material;
 			if(!objMaterial || !objMaterial.shader || !objMaterial.shader.isSupported ||  !string.Equals(objMaterial.shader.name, "Custom/TextureColor"))
 				continue;
-            objMaterial.SetColor("_ColorAddictive", values);
+            objMaterial.SetColor("_ColorAddictive", color);
 		}
 	}
 
