@@ -163,13 +163,13 @@ namespace Zen
 
         public Timer Add()
         {
-            Timer rc = new Timer();
-            rc.is_valid_ = true;
-            timers_.Add(rc);
+            Timer timer = new Timer();
+            timer.is_valid_ = true;
+            timers_.Add(timer);
 
             // The creation stack is kept so PrintStack can show where live timers came from.
-            traces_[rc] = Environment.StackTrace;
-            return rc;
+            traces_[timer] = Environment.StackTrace;
+            return timer;
         }
 
         public void Remove(Timer t)
