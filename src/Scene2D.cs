@@ -44,7 +44,7 @@ public class Scene2D : MonoBehaviour
 
         GameObject tile_object = Resources.Load("plugin/prefab/Tile2D") as GameObject;
 
-        float angle_radian = (float)Mathf.PI * angle_degree / 180;
+        float angle_radian = Mathf.PI * angle_degree / 180;
         // The tilted view shortens ground depth by sin(angle), so stretching z by 1/sin keeps
         // tiles square on screen. At 35° this is about 1.74. An angle of 0 would divide by zero.
         float plane_scale_z = 1.0f / Mathf.Sin(angle_radian);
