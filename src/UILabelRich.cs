@@ -60,8 +60,7 @@ public class UILabelRich : UILabel
             return string.Empty;
         }
 
-        string s = (string)ret[0];
-        return s;
+        return (string)ret[0];
         
     }
 
