@@ -18,8 +18,7 @@ public class Shadow : MonoBehaviour
     {
         if (master_ != null)
         {
-            Vector3 position = master_.transform.position;
-            transform.position = position;
+            transform.position = master_.transform.position;
             transform.position += offset_;
         }
     }
