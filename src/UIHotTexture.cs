@@ -15,7 +15,6 @@ public class UIHotTexture : UnityEngine.MonoBehaviour
         }
 
 
-        Texture tex = HotResManager.ReadImage("image/" + texture_name + ".png");
-        texture.mainTexture = tex;
+        texture.mainTexture = HotResManager.ReadImage("image/" + texture_name + ".png");
     }
 }
