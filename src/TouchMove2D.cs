@@ -23,8 +23,7 @@ public class TouchMove2D : MonoBehaviour
     void Start()
     {
         // focus_ must be assigned before Start, and a child named "texture_background" must exist.
-        var listener = UIEventListener.Get(focus_.gameObject);
-        listener.onPress = onPress;
+        UIEventListener.Get(focus_.gameObject).onPress = onPress;
 
         back_ground = transform.Find("texture_background").gameObject;
         // Rest positions that are restored when the finger lifts.
