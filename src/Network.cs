@@ -191,13 +191,11 @@ public class Network
         byte[] channel = { Helper.tPackageSerialNumber++, (byte)src, (byte)dst };
         Array.Copy(channel, 0, buff, 2, 3);
         //消息模块ID
-        short type = (short)md;
-		byte[] type_bytes = BitConverter.GetBytes(type);
+		byte[] type_bytes = BitConverter.GetBytes((short)md);
 		Array.Copy(type_bytes, 0, buff, 2 + 3, 2);
 		
 		//action
-		short sa = (short)action;
-		byte[] sub_action_bytes = BitConverter.GetBytes(sa);
+		byte[] sub_action_bytes = BitConverter.GetBytes((short)action);
 		Array.Copy(sub_action_bytes, 0, buff, 2 + 3 + 2, 2);
 		
 		if(data != null)
