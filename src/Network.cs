@@ -203,7 +203,7 @@ public class Network
 			Array.Copy(data, 0, buff, 2 + 3 + 2 + 2, data.Length);
 		}
 
-        if (buff.Length > 4000)
+        if (buff.Length > MAX_SEND_LEN)
         {//现在服务器和客户端的缓冲区数据都是4000  底层网络模块没加判断
             Debug.LogError("failed to send socket data! reason:net message is too long!!");
             return false;
