@@ -338,7 +338,7 @@ public class Network
                 else if (left_len == 2)
                 {
                     cur_packet_len_ = ((int)recv_buff[start_index + 1]) * 256 + (int)recv_buff[start_index];
-                    cur_recv_len_ = 0;//(-1+2)
+                    cur_recv_len_ = 0;//(-2+2)
                     break;
                 }
                 else if (left_len > 2)
@@ -346,7 +346,7 @@ public class Network
                     cur_packet_len_ = ((int)recv_buff[start_index + 1]) * 256 + (int)recv_buff[start_index];
                     start_index += 2;
                     left_len -= 2;
-                    cur_recv_len_ = 0;//(-1+2)
+                    cur_recv_len_ = 0;//(-2+2)
                     //继续下面的操作
                 }
             }
