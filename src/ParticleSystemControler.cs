@@ -1,9 +1,10 @@
 using UnityEngine;
 
 /// <summary>
-/// 特效控制: an effect in up to three levels of detail. levelObject1 always shows; levelObject2
-/// and levelObject3 show only while the frame rate and the graphics level allow them. The effect
-/// puts itself away after lifeTime seconds of play (0 keeps it).
+/// 特效控制: an effect in up to three levels of detail. levelObject1 shows unless the graphics level
+/// turns particles off; levelObject2 and levelObject3 show only while the frame rate and the
+/// graphics level allow them. The effect puts itself away after lifeTime seconds of play
+/// (0 keeps it).
 /// </summary>
 public class ParticleSystemControler : MonoBehaviour
 {
