@@ -1054,6 +1054,15 @@ public class HotResManager
     }
 
     static Dictionary<string, TexWithRefCount> wwwImageCache = new Dictionary<string, TexWithRefCount>();
+
+    // The cached texture of url, with one more reference counted.
+    static Texture2D RefCachedImageWWW(string url)
+    {
+        TexWithRefCount texCount = wwwImageCache[url];
+        ++texCount.refCount;
+        wwwImageCache[url] = texCount;
+        return texCount.tex;
+    }
     /// <summary>
     /// Images are keyed by url. Each hit adds a reference that ReleaseImageWWW must drop, and the
     /// file on disk is reused when the url is not cached.
@@ -1067,10 +1076,7 @@ public class HotResManager
         Texture2D tex = null;
         if(wwwImageCache.ContainsKey(url))
         {
-            TexWithRefCount texCount = wwwImageCache[url];
-            tex = texCount.tex;
-            ++texCount.refCount;
-            wwwImageCache[url] = texCount;
+            tex = RefCachedImageWWW(url);
         }
         else
         {
@@ -1128,10 +1134,7 @@ public class HotResManager
                 else if (wwwImageCache.ContainsKey(url))
                 {
                     UnityEngine.GameObject.Destroy(tex);
-                    TexWithRefCount texCount = wwwImageCache[url];
-                    tex = texCount.tex;
-                    ++texCount.refCount;
-                    wwwImageCache[url] = texCount;
+                    tex = RefCachedImageWWW(url);
                 }
                 else
                 {

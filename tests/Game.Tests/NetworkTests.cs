@@ -90,6 +90,7 @@ public class NetworkTests : IDisposable
 {
     readonly TcpListener listener_ = Wire.Listen();
     readonly Network net_ = new Network();
+    static readonly FieldInfo ReceiveThread = typeof(Network).GetField("receive_thread_", BindingFlags.NonPublic | BindingFlags.Instance);
 
     public void Dispose()
     {
@@ -234,11 +235,10 @@ public class NetworkTests : IDisposable
     [Fact]
     public void CloseEndsTheReceiveThreadAndDropsWhatWasHalfReceivedSoAReconnectWorks()
     {
-        FieldInfo thread_field = typeof(Network).GetField("receive_thread_", BindingFlags.NonPublic | BindingFlags.Instance);
         using (Socket server = Wire.Connect(net_, listener_))
         {
             Thread receive = null;
-            Wire.Until(() => (receive = (Thread)thread_field.GetValue(net_)) != null);
+            Wire.Until(() => (receive = (Thread)ReceiveThread.GetValue(net_)) != null);
             // One whole packet and the start of another.
             server.Send(Concat(Wire.Frame(1, 2, 3), Wire.Frame(Payload(50, 0))[..10]));
             Wire.Until(() => net_.GetRecvMsgLength() == 1);
@@ -261,11 +261,10 @@ public class NetworkTests : IDisposable
     [Fact]
     public void AServerThatHangsUpEndsTheReceiveThreadAndTheConnection()
     {
-        FieldInfo thread_field = typeof(Network).GetField("receive_thread_", BindingFlags.NonPublic | BindingFlags.Instance);
         Thread receive = null;
         using (Socket server = Wire.Connect(net_, listener_))
         {
-            Wire.Until(() => (receive = (Thread)thread_field.GetValue(net_)) != null);
+            Wire.Until(() => (receive = (Thread)ReceiveThread.GetValue(net_)) != null);
         }
 
         Assert.True(receive.Join(2000), "the receive thread still runs");
