@@ -389,7 +389,7 @@ public class SDK:MonoBehaviour
 			form.AddField("app", (string)toUse["userinfo"]["productcode"]);// 游戏 ID
 			form.AddField("uin", (string)toUse["userinfo"]["channeluserid"]);// sdk 用户 ID
 			form.AddField("sess", WWW.EscapeURL(sess));// token参数
-		    StartCoroutine(SendPost("http://sync.1sdk.cn/login/check.html", form));
+		    StartCoroutine(SendPost("https://sync.1sdk.cn/login/check.html", form));
 
 			if(sdk == "FB589C6DEBE9A197")
 			{
